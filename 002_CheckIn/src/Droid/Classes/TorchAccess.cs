@@ -1,0 +1,57 @@
+using System;
+using Android.App;
+using Android.Content;
+using Android.Hardware.Camera2;
+using Android.Widget;
+using CheckIn.Classes;
+using CheckIn.Services;
+
+namespace CheckIn.Droid.Classes
+{
+    /// <summary>
+    /// Registered as a broadcast receiver so Android can deliver intents to it; the context
+    /// received there is kept for later toasts.
+    /// </summary>
+    [BroadcastReceiver(Label = "Flashlight username", Exported = true)]
+    internal class TorchAccess : Android.Appwidget.AppWidgetProvider, ITorchAccess
+    {
+        private Context _context;
+        private CameraManager cameraManager = (CameraManager)Application.Context.GetSystemService(Context.CameraService);
+
+        private CameraDevice cameraDevice;
+
+        private bool _flashLightEnabled;
+
+        public override void OnReceive(Context context, Intent intent)
+        {
+            // _context is assigned only here, so SetTorch's toast uses whatever context the last
+            // broadcast supplied.
+            _context = context;
+        }
+
+        /// <summary>
+        /// Reports whether the device declares a camera flash at all, not whether the torch is
+        /// currently on.
+        /// </summary>
+        public bool HasTorch()
+        {
+            return Application.Context.PackageManager.HasSystemFeature(Android.Content.PM.PackageManager.FeatureCameraFlash);
+        }
+
+        /// <summary>
+        /// Switches the torch through the scanner view on the current custom scan page, so a scan
+        /// page must be showing.
+        /// </summary>
+        public void SetTorch(bool state)
+        {
+            try
+            {
+                ReferenceManager.customscanpage.zxing.ToggleTorch();
+            }
+            catch (Exception)
+            {
+                Toast.MakeText(_context, "Flash can't be used. Maybe there is no Flash!", ToastLength.Long).Show();
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using System.IO;
+using System.Resources;
+using System.Reflection;
+using CheckIn.Services;
+using Label = Xamarin.Forms.Label;
+using StackLayout = Xamarin.Forms.StackLayout;
+
+namespace CheckIn.Views
+{
+    [Preserve(AllMembers = true)]
+    public class TrademarkInformationPage : Xamarin.Forms.ContentPage
+    {
+        public TrademarkInformationPage()
+        {
+            Title = Language.IxvoRaTrademarkInformation;
+
+            // Same naming rule as the licence page: namespace, folder path and file name joined by
+            // dots, or GetManifestResourceStream returns null.
+            string assemblyName = "CheckIn.Droid.Resources.";
+            string embeddedPath = "Embedded.";
+            string modelResource2 = $"{assemblyName}{embeddedPath}trademarkinformation.txt";
+
+            var _assembly2 = typeof(TrademarkInformationPage).GetTypeInfo().Assembly;
+
+            // If the resource is missing, the null stream makes the StreamReader constructor throw
+            // and the page never builds.
+            Stream stream2 = _assembly2.GetManifestResourceStream(modelResource2);
+
+            string modelResourceString2 = "";
+
+            using (var reader2 = new StreamReader(stream2))
+            {
+                modelResourceString2 = reader2.ReadToEnd();
+            }
+
+            var htmlText = new Label() { Text = modelResourceString2, FontSize = 8 };
+            htmlText.HorizontalOptions = LayoutOptions.Center;
+            // The resource keys must exist and hold Colors, otherwise the cast throws during
+            // construction.
+            htmlText.TextColor = (Color)Application.Current.Resources["TextSecondaryColor"];
+
+            var pageLayout = new Xamarin.Forms.StackLayout();
+
+            pageLayout.VerticalOptions = LayoutOptions.FillAndExpand;
+            pageLayout.Padding = 6;
+            pageLayout.BackgroundColor = (Color)Application.Current.Resources["BackgroundColor"];
+            pageLayout.Children.Add(htmlText);
+
+            ScrollView contentview = new ScrollView();
+            contentview.VerticalOptions = LayoutOptions.FillAndExpand;
+            contentview.HorizontalOptions = LayoutOptions.Fill;
+            contentview.Content = pageLayout;
+
+            Content = contentview;
+
+
+        }
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+        }
+
+        public void OnSoftBackButtonPressed()
+        {
+            // The pop is only queued, so the base OnDisappearing call below runs first while the
+            // page is still shown.
+            Device.BeginInvokeOnMainThread(async () =>
+            {
+                await Navigation.PopAsync();
+            });
+
+            base.OnDisappearing();
+        }
+    }
+}
