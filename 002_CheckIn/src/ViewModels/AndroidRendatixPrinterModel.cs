@@ -4,6 +4,7 @@ using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using MvvmHelpers;
 
 namespace CheckIn.ViewModels
 {

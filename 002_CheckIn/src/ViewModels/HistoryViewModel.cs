@@ -5,6 +5,7 @@ using CheckIn.Services;
 using CheckIn.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using MvvmHelpers;
 
 namespace CheckIn.ViewModels
 {

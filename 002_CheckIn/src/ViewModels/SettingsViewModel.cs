@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using MvvmHelpers;
 
 namespace CheckIn.ViewModels
 { 

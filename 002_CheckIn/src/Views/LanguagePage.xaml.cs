@@ -3,9 +3,8 @@ using Xamarin.Forms;
 using CheckIn.ViewModels;
 using CheckIn.Models;
 using CheckIn.Classes;
-using static CheckIn.Enumerations.EnumVariable.Enums;
+using Xamarin.Forms.Xaml;
 using CheckIn.Services;
-using static CheckIn.Services.RestModel;
 
 namespace CheckIn.Views
 {
