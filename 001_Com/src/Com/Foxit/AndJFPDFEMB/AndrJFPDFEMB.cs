@@ -166,7 +166,7 @@ namespace Com.Foxit.AndJFPDFEMB
 		/// Each read calls into Java, so values can change between reads as the native state
 		/// changes.
 		/// </summary>
-		public static int CurrentPageIndex {
+		public static unsafe int CurrentPageIndex {
 			[global::Android.Runtime.Register ("GetCurrentPageIndex", "()I", "GetGetCurrentPageIndexHandler")]
 			get  {
 				try {
@@ -176,7 +176,7 @@ namespace Com.Foxit.AndJFPDFEMB
 			}
 		}
 
-		public static int DibHeight {
+		public static unsafe int DibHeight {
 			[global::Android.Runtime.Register ("GetDibHeight", "()I", "GetGetDibHeightHandler")]
 			get  {
 				try {
@@ -186,7 +186,7 @@ namespace Com.Foxit.AndJFPDFEMB
 			}
 		}
 
-		public static int DibWidth {
+		public static unsafe int DibWidth {
 			[global::Android.Runtime.Register ("GetDibWidth", "()I", "GetGetDibWidthHandler")]
 			get  {
 				try {
@@ -196,7 +196,7 @@ namespace Com.Foxit.AndJFPDFEMB
 			}
 		}
 
-		public static int PageCount {
+		public static unsafe int PageCount {
 			[global::Android.Runtime.Register ("GetPageCount", "()I", "GetGetPageCountHandler")]
 			get  {
 				try {
@@ -206,7 +206,7 @@ namespace Com.Foxit.AndJFPDFEMB
 			}
 		}
 
-		public static int PageSizeH {
+		public static unsafe int PageSizeH {
 			[global::Android.Runtime.Register ("GetPageSizeH", "()I", "GetGetPageSizeHHandler")]
 			get  {
 				try {
@@ -216,7 +216,7 @@ namespace Com.Foxit.AndJFPDFEMB
 			}
 		}
 
-		public static int PageSizeW {
+		public static unsafe int PageSizeW {
 			[global::Android.Runtime.Register ("GetPageSizeW", "()I", "GetGetPageSizeWHandler")]
 			get  {
 				try {
@@ -226,7 +226,7 @@ namespace Com.Foxit.AndJFPDFEMB
 			}
 		}
 
-		public static int RenderFlags {
+		public static unsafe int RenderFlags {
 			[global::Android.Runtime.Register ("GetRenderFlags", "()I", "GetGetRenderFlagsHandler")]
 			get  {
 				try {

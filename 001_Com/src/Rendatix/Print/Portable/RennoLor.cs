@@ -30,7 +30,7 @@ namespace Rendatix.Print.Portable
             // The link must be open before StartCommunication uses it, and it is closed right
             // after that call returns.
             bc.Open();
-            mPrinter.StartCommunication(bc);
+            mPrinter.StartCommunication();
             bc.Close();
         }
     }

@@ -119,7 +119,7 @@ namespace Com.Rendatix.Ptouch.Sdk.Connection
             return connection.ReceivedSize;
         }
 
-        public override int ReceivedSize
+        public override unsafe int ReceivedSize
         {
             [Register("getReceivedSize", "()I", "GetGetReceivedSizeHandler")]
             get
@@ -144,7 +144,7 @@ namespace Com.Rendatix.Ptouch.Sdk.Connection
         }
 
         [Register("close", "()Z", "GetCloseHandler")]
-        public override bool Close()
+        public override unsafe bool Close()
         {
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("close.()Z", this, null);
         }
@@ -163,7 +163,7 @@ namespace Com.Rendatix.Ptouch.Sdk.Connection
         }
 
         [Register("open", "()Z", "GetOpenHandler")]
-        public override bool Open()
+        public override unsafe bool Open()
         {
             return _members.InstanceMethods.InvokeVirtualBooleanMethod("open.()Z", this, null);
         }
@@ -403,7 +403,7 @@ namespace Com.Rendatix.Ptouch.Sdk.Connection
         }
 
         [Register("timeout", "()V", "GetTimeoutHandler")]
-        public override void Timeout()
+        public override unsafe void Timeout()
         {
             _members.InstanceMethods.InvokeVirtualVoidMethod("timeout.()V", this, null);
         }

@@ -50,7 +50,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.rendatix.adev.devicefinder.lib']/class[@name='DevSet']/method[@name='<init>' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DevSet () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DevSet () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java constructs a managed subclass, the handle is already set before this body
 			// runs. Creating a second Java object here would leave the first one unowned.

@@ -49,7 +49,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='jp.co.rendatix.adev.devicefinder.lib']/class[@name='DeviceFinder']/constructor[@name='DeviceFinder' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DeviceFinder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DeviceFinder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java creates this object first and then builds its managed peer, Handle is
 			// already set, so creating a second Java instance here would leave two Java objects

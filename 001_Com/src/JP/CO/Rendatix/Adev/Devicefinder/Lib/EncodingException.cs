@@ -36,7 +36,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.rendatix.adev.devicefinder.lib']/class[@name='EncodingException']/method[@name='<init>' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public EncodingException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EncodingException () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Same early return as in DevSet: when Java constructs a managed subclass, the handle
 			// is already set.

@@ -43,7 +43,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib
 		/// subclass constructs this peer.
 		/// </summary>
 		[Register(".ctor", "()V", "")]
-		public MyUtility() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MyUtility() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 			if (Handle != IntPtr.Zero)
@@ -56,7 +56,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib
 			_members.InstanceMethods.FinishCreateInstance(signature, this, null);
 		}
 
-		public static global::Java.Util.ResourceBundle ResourceBundle {
+		public static unsafe global::Java.Util.ResourceBundle ResourceBundle {
 			[Register("getResourceBundle", "()Ljava/util/ResourceBundle;", "GetGetResourceBundleHandler")]
 			get {
 				// The Java getter returns a local reference; TransferLocalRef hands it to the

@@ -43,7 +43,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
 		/// Binds to the Java no-argument constructor "()V".
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public AbstractCommunication () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AbstractCommunication () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 
@@ -133,7 +133,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
 		}
 
 		[Register (".ctor", "()V", "")]
-		protected AbstractSnmpContext () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		protected unsafe AbstractSnmpContext () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 
@@ -347,7 +347,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public override int Version {
+		public override unsafe int Version {
 			[Register ("getVersion", "()I", "GetGetVersionHandler")]
 			get {
 				const string __id = "getVersion.()I";
@@ -462,7 +462,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
 			return __this.Value;
 		}
 
-		public virtual int Value {
+		public virtual unsafe int Value {
 			[Register ("getValue", "()I", "GetGetValueHandler")]
 			get {
 				const string __id = "getValue.()I";
@@ -539,7 +539,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
 		}
 
 		[Register ("toString", "()Ljava/lang/String;", "GetToStringHandler")]
-		public override string ToString ()
+		public override unsafe string ToString ()
 		{
 			const string __id = "toString.()Ljava/lang/String;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -578,7 +578,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public AsnNull () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AsnNull () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 
@@ -632,7 +632,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
 		}
 
 		[Register ("toString", "()Ljava/lang/String;", "GetToStringHandler")]
-		public override string ToString ()
+		public override unsafe string ToString ()
 		{
 			const string __id = "toString.()Ljava/lang/String;";
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);

@@ -247,7 +247,7 @@ namespace JP.CO.Rendatix.Adev.Devicefinder.Lib
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.rendatix.adev.devicefinder.lib']/class[@name='AsnObject']/method[@name='toString' and count(parameter)=0]"
 		[Register ("toString", "()Ljava/lang/String;", "GetToStringHandler")]
-		public abstract string ToString ();
+		public abstract override string ToString ();
 
 		public virtual unsafe sbyte RespType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.rendatix.adev.devicefinder.lib']/class[@name='AsnObject']/method[@name='getRespType' and count(parameter)=0]"

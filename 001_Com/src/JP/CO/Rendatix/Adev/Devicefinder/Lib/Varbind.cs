@@ -1,0 +1,34 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace JP.CO.Rendatix.Adev.Devicefinder.Lib {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='jp.co.rendatix.adev.devicefinder.lib']/class[@name='varbind']"
+	[global::Android.Runtime.Register ("jp/co/rendatix/adev/devicefinder/lib/varbind", DoNotGenerateAcw=true)]
+	public class Varbind : global::Java.Lang.Object {
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("jp/co/rendatix/adev/devicefinder/lib/varbind", typeof (Varbind));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Varbind (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	}
+}
