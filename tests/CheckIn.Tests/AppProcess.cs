@@ -19,7 +19,8 @@ namespace CheckIn.Tests
                 throw new ArgumentException("The body must capture nothing; pass values through the data folder.");
 
             var context = new Context();
-            string home = Environment.GetEnvironmentVariable("XDG_DOCUMENTS_DIR");
+            // The phone's data folder (the host reads CHECKIN_DATA); .NET's personal folder follows XDG_DOCUMENTS_DIR.
+            Environment.SetEnvironmentVariable("CHECKIN_DATA", dataFolder);
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", dataFolder);
             try
             {
@@ -41,7 +42,6 @@ namespace CheckIn.Tests
             }
             finally
             {
-                Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", home);
                 context.Unload();
             }
         }

@@ -1,14 +1,20 @@
 // Stand-in for the Android side of Xamarin.Essentials (its netstandard build throws here).
 using System;
+using Android.OS;
 
 namespace Xamarin.Essentials
 {
     public static class MainThread
     {
-        /// <summary>Posts the action to the main thread, as Android's main looper does.</summary>
+        public static bool IsMainThread => Looper.MainLooper.IsCurrentThread;
+
+        /// <summary>Runs the action now on the main thread, else posts it to the main looper.</summary>
         public static void BeginInvokeOnMainThread(Action action)
         {
-            Xamarin.Forms.Device.BeginInvokeOnMainThread(action);
+            if (IsMainThread)
+                action();
+            else
+                Looper.MainLooper.Post(action);
         }
     }
 }

@@ -32,3 +32,14 @@ namespace ZXing.Mobile
     {
     }
 }
+
+namespace ZXing.Net.Mobile.Forms.Android
+{
+    /// <summary>The Android start of ZXing.Net.Mobile.Forms; the camera stand-in needs nothing more.</summary>
+    public static class Platform
+    {
+        public static void Init()
+        {
+        }
+    }
+}

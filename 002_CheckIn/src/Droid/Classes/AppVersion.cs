@@ -2,6 +2,7 @@ using Application = Android.App.Application;
 using CheckIn.Services;
 using Android.Content.PM;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.AppVersion))]
 namespace CheckIn.Droid.Classes
 {
     public class AppVersion : IAppVersion

@@ -7,6 +7,7 @@ using Android.Util;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.FileService))]
 namespace CheckIn.Droid.Classes
 {
     public class FileService : IFileService

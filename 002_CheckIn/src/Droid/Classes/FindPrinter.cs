@@ -11,6 +11,7 @@ using Com.Rendatix.Ptouch.Sdk;
 using CheckIn.Services;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.FindPrinter))]
 namespace CheckIn.Droid.Classes
 {
     [Android.Runtime.Preserve(AllMembers = true)]
@@ -31,7 +32,7 @@ namespace CheckIn.Droid.Classes
             {
                 await Task.Run(() =>
                 {
-                    Printer printsdk = new Printer();
+                    Com.Rendatix.Ptouch.Sdk.Printer printsdk = new Com.Rendatix.Ptouch.Sdk.Printer();
                     PrinterInfo printinfo = new PrinterInfo();
 
                     // Get a list of supported printers from the Rendatix SDK

@@ -9,6 +9,7 @@ using Android.Views;
 using Android.Widget;
 using Android.Media;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.GeneralDeviceAudioAndVibration))]
 namespace CheckIn.Droid.Classes
 {
     class GeneralDeviceAudioAndVibration : IAudioSystem

@@ -14,6 +14,7 @@ using Android.Views;
 using static Android.Telephony.CarrierConfigManager;
 using Xamarin.Essentials;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.GeneralDeviceInformation))]
 namespace CheckIn.Droid.Classes
 {
     class GeneralDeviceInformation : IGeneralDeviceInformation

@@ -13,6 +13,7 @@ using Android.Content;
 
 using CheckIn.Services;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.GetCameraParameters))]
 namespace CheckIn.Droid.Classes
 {
     class GetCameraParameters : IGetCameraParameters

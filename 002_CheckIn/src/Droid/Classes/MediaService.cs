@@ -13,6 +13,7 @@ using Java.Lang;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.MediaService))]
 namespace CheckIn.Droid.Classes
 {
     [Android.Runtime.Preserve(AllMembers = true)]

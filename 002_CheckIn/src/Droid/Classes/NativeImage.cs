@@ -10,6 +10,7 @@ using CheckIn.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.NativeImage))]
 namespace CheckIn.Droid.Classes
 {
     class NativeImage :  INativeImage

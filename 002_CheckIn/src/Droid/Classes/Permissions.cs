@@ -13,6 +13,7 @@ using CheckIn.Services;
 using Xamarin.Forms.Platform.Android;
 using AndroidX.AppCompat.App;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.Permissions))]
 namespace CheckIn.Droid.Classes
 {
     class Permissions : IPermissions

@@ -6,6 +6,7 @@ using System.IO;
 #endregion
 using AndroidX.AppCompat.App;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.PhotoPickerService))]
 namespace CheckIn.Droid.Classes
 {
     public class PhotoPickerService : IPhotoPickerService

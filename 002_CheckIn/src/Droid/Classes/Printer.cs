@@ -20,8 +20,9 @@ using AndroidX.Core.Content;
 using Plugin.Share;
 using Plugin.Share.Abstractions;
 using Android;
-using CheckIn.Controls;
+using Rect = Android.Graphics.Rect;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.Printer))]
 namespace CheckIn.Droid.Classes
 {
     /// <summary>

@@ -6,6 +6,7 @@ using Android.Widget;
 using CheckIn.Classes;
 using CheckIn.Services;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CheckIn.Droid.Classes.TorchAccess))]
 namespace CheckIn.Droid.Classes
 {
     /// <summary>

@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Webkit;
 using Android.Widget;
 using CheckIn.Droid.Renderer;
-using CheckIn.Renderer;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 

@@ -51,7 +51,7 @@ namespace CheckIn.Droid.Renderer
                 {
                 }));
                 (Element as ContentPage).ToolbarItems[0].Clicked += 
-                    new SingleClick((sender, e) => ToolbarEventScanButton(sender, e)).Click;
+                    new SingleClick((sender, e) => ToolbarEventScanButton(sender, e), 800).Click;
             }
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Views.IMenuItem (a type only for now).
+// Stand-in for Mono.Android's Android.Views.IMenuItem: an item of an options menu or of the action bar.
 using Android.Runtime;
 
 namespace Android.Views
@@ -6,5 +6,7 @@ namespace Android.Views
     [Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
     public interface IMenuItem : IJavaObject
     {
+        /// <summary>The item's id, e.g. Android.Resource.Id.Home for the action bar's home/up button.</summary>
+        int ItemId { get; }
     }
 }

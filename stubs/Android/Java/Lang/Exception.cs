@@ -8,5 +8,7 @@ namespace Java.Lang
     public class Exception : Throwable
     {
         public Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+        public Exception (string message) : base (message) { }
     }
 }

@@ -36,6 +36,12 @@ namespace Java.Lang
             JavaVM.SetPeer (value, this);
         }
 
+        /// <summary>Prints the exception and its stack trace to standard error, as Java's printStackTrace() does.</summary>
+        public void PrintStackTrace ()
+        {
+            Console.Error.WriteLine ($"{JavaVM.JniName (GetType ()).Replace ('/', '.')}: {Message}\n{StackTrace}");
+        }
+
         public void Dispose ()
         {
             JavaVM.RemovePeer (handle, this);

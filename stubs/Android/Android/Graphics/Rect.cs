@@ -1,0 +1,31 @@
+// Stand-in for Mono.Android's Android.Graphics.Rect: a rectangle of whole pixels (left, top, right, bottom).
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+    [Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
+    public sealed class Rect : Java.Lang.Object
+    {
+        public Rect ()
+        {
+        }
+
+        public Rect (int left, int top, int right, int bottom)
+        {
+            Left = left;
+            Top = top;
+            Right = right;
+            Bottom = bottom;
+        }
+
+        public int Left { get; set; }
+
+        public int Top { get; set; }
+
+        public int Right { get; set; }
+
+        public int Bottom { get; set; }
+
+        public override string ToString () => $"Rect({Left}, {Top} - {Right}, {Bottom})";
+    }
+}

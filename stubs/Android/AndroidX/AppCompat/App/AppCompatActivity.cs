@@ -1,0 +1,23 @@
+// Stand-in for AndroidX's AndroidX.AppCompat.App.AppCompatActivity: an Activity with a support action bar.
+using Android.App;
+using Android.Runtime;
+using AndroidX.AppCompat.Widget;
+
+namespace AndroidX.AppCompat.App
+{
+    [Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
+    public class AppCompatActivity : Activity
+    {
+        Toolbar supportActionBar;
+
+        public AppCompatActivity ()
+        {
+        }
+
+        /// <summary>Makes the toolbar the activity's action bar.</summary>
+        public void SetSupportActionBar (Toolbar toolbar)
+        {
+            supportActionBar = toolbar;
+        }
+    }
+}
