@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Loader;
 
@@ -19,7 +20,11 @@ namespace CheckIn.Tests
                 throw new ArgumentException("The body must capture nothing; pass values through the data folder.");
 
             var context = new Context();
-            // The phone's data folder (the host reads CHECKIN_DATA); .NET's personal folder follows XDG_DOCUMENTS_DIR.
+            // A process starts with no settings but its data folder (the host reads CHECKIN_DATA);
+            // .NET's personal folder follows XDG_DOCUMENTS_DIR.
+            foreach (string setting in Environment.GetEnvironmentVariables().Keys)
+                if (setting.StartsWith("CHECKIN_"))
+                    Environment.SetEnvironmentVariable(setting, null);
             Environment.SetEnvironmentVariable("CHECKIN_DATA", dataFolder);
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", dataFolder);
             try
@@ -42,7 +47,12 @@ namespace CheckIn.Tests
             }
             finally
             {
-                context.Unload();
+                // The process ends: its main thread stops. (The copy stays loaded: Xamarin.Forms reads
+                // the attributes of every loaded assembly, which an unloaded copy would break.)
+                Type looper = context.Assemblies.FirstOrDefault(a => a.GetName().Name == "Mono.Android")?.GetType("Android.OS.Looper");
+                object mainLooper = looper?.GetProperty("MainLooper").GetValue(null);
+                if (mainLooper != null)
+                    looper.GetMethod("Quit").Invoke(mainLooper, null);
             }
         }
 
@@ -56,7 +66,7 @@ namespace CheckIn.Tests
 
         class Context : AssemblyLoadContext
         {
-            public Context() : base("app process", isCollectible: true) { }
+            public Context() : base("app process") { }
 
             protected override Assembly Load(AssemblyName name)
             {
