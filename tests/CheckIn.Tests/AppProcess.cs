@@ -18,31 +18,26 @@ namespace CheckIn.Tests
             if (method.DeclaringType.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Length > 0)
                 throw new ArgumentException("The body must capture nothing; pass values through the data folder.");
 
+            // The copy is not unloaded: Xamarin.Forms' XAML loader reads the attributes of every assembly of the process,
+            // and a copy that is unloading can no longer load the assemblies they name.
             var context = new Context();
             // The phone's data folder (the host reads CHECKIN_DATA); .NET's personal folder follows XDG_DOCUMENTS_DIR.
             Environment.SetEnvironmentVariable("CHECKIN_DATA", dataFolder);
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", dataFolder);
-            try
+            using (context.EnterContextualReflection())
             {
-                using (context.EnterContextualReflection())
+                Assembly copy = context.LoadFromAssemblyPath(typeof(AppProcess).Assembly.Location);
+                Type type = copy.GetType(method.DeclaringType.FullName, true);
+                MethodInfo copiedMethod = (MethodInfo)type.Module.ResolveMethod(method.MetadataToken);
+                object target = copiedMethod.IsStatic ? null : Activator.CreateInstance(type, true);
+                try
                 {
-                    Assembly copy = context.LoadFromAssemblyPath(typeof(AppProcess).Assembly.Location);
-                    Type type = copy.GetType(method.DeclaringType.FullName, true);
-                    MethodInfo copiedMethod = (MethodInfo)type.Module.ResolveMethod(method.MetadataToken);
-                    object target = copiedMethod.IsStatic ? null : Activator.CreateInstance(type, true);
-                    try
-                    {
-                        copiedMethod.Invoke(target, new object[] { dataFolder });
-                    }
-                    catch (TargetInvocationException e)
-                    {
-                        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                    }
+                    copiedMethod.Invoke(target, new object[] { dataFolder });
                 }
-            }
-            finally
-            {
-                context.Unload();
+                catch (TargetInvocationException e)
+                {
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                }
             }
         }
 
