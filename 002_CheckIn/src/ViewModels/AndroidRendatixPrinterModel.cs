@@ -64,8 +64,9 @@ namespace CheckIn.ViewModels
             try
             {
                 AndroidRendatixPrinterItems.Clear();
+                await DataStore.Clear(false);
 
-                string[] _printerType = { "QL-710W", "QL-720NW", "QL-800", "QL-810W", "QL820NWB", "QL-1100", "QL-1110NWB" };
+                string[] _printerType = { "QL-710W", "QL-720NW", "QL-800", "QL-810W", "QL-820NWB", "QL-1100", "QL-1110NWB" };
 
                 // Throws if no IFindPrinter is registered; the catch below turns that into an
                 // alert.
@@ -80,11 +81,9 @@ namespace CheckIn.ViewModels
                         PrinterIp = printer.Value
                     };
 
-                    AndroidRendatixPrinterItems.Add(_printerItem);
+                    await DataStore.AddItemAsync(_printerItem, false);
                 }
 
-                // ReplaceRange discards the printers just added from discovery, so the list ends
-                // up holding only the data store items.
                 var _items = await DataStore.GetItemsAsync(true);
                 AndroidRendatixPrinterItems.ReplaceRange(_items);
             }
