@@ -3,16 +3,20 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CheckIn.Droid;
+using CheckIn.Droid.Renderer;
 using CheckIn.Models;
 using CheckIn.Services;
 using CheckIn.Views;
+using SkiaSharp;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace CheckIn.Tests
 {
     /// <summary>
-    /// Badge printing through the printer SDK: choosing a printer.
+    /// Badge printing through the printer SDK: choosing a printer, printing from an event's web page,
+    /// the test print, the preview, and the errors the printer path reports.
     /// </summary>
     public class PrintingTests
     {
@@ -46,11 +50,108 @@ namespace CheckIn.Tests
             });
         }
 
+        [Fact]
+        public void APrintLinkOfTheEventPagePrintsTheBadgeAndOpensThePreview()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), folder =>
+            {
+                using var server = StartServer();
+                Printers("QL-810W=127.0.0.2/W29H90", folder);
+                var activity = StartFirstTime();
+                OpenMenu(typeof(SettingsPage));
+                ChoosePrinter("127.0.0.2");
+                SetLogo(activity, folder);
+                OpenMenu(typeof(LoginPage));
+                SignIn();
+
+                OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max%20Mustermann&companyname=Muster%20GmbH");
+                User.WaitForPage<PrintPreviewPage>();
+                Assert.Equal("Max Mustermann", User.Find<Entry>(e => e.Placeholder == "Name").Text);
+                Assert.Equal("Muster GmbH", User.Find<Entry>(e => e.Placeholder == "Companyname").Text);
+
+                // With a 29x90 roll in, the printer takes a label only at the index of 29x90, the settings' label format.
+                Assert.Equal(new[] { "model=QL-810W", "address=127.0.0.2" }, File.ReadLines(Label(folder, 1, "txt")).Take(2));
+                // The two rows right of the logo are the name's two words, drawn.
+                List<int> rows = InkRows(Label(folder, 1, "jpg"), 190);
+                Assert.Equal(2, rows.Count);
+                Assert.InRange(rows[0] / (double)rows[1], 0.95 * Width("Max") / Width("Mustermann"), 1.05 * Width("Max") / Width("Mustermann"));
+            });
+        }
+
+        [Fact]
+        public void PrintErrorsAreToldAndNothingIsPrinted()
+        {
+            string data = AppProcess.NewDataFolder();
+            AppProcess.Run(data, folder =>
+            {
+                using var server = StartServer();
+                // The printer has a 62x29 roll in; the app prints 29x90 labels.
+                Printers("QL-810W=127.0.0.2/W62H29", folder);
+                StartFirstTime();
+                SignIn();
+                OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
+                User.WaitFor(() => Screen.Current.Dialogs.Contains(Language.PrinterError + " | " + Language.NoPrinterAvailable), "the no-printer alert");
+
+                OpenMenu(typeof(SettingsPage));
+                ChoosePrinter("127.0.0.2");
+                OpenMenu(typeof(MyEventsPage));
+                OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
+                User.WaitForPage<PrintPreviewPage>();
+                User.WaitFor(() => Screen.Current.Dialogs.Contains(Language.PrinterError + " | ERROR_WRONG_LABEL"), "the printer's error");
+                Assert.False(Directory.Exists(Path.Combine(folder, "out")));
+            });
+            AppProcess.Run(data, folder =>
+            {
+                // The chosen printer no longer answers at its address.
+                using var server = StartServer();
+                Printers("", folder);
+                User.Start();
+                OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
+                User.WaitForPage<PrintPreviewPage>();
+                Assert.Empty(User.Get(() => Screen.Current.Dialogs));
+                Assert.False(Directory.Exists(Path.Combine(folder, "out")));
+            });
+        }
+
+        [Fact]
+        public void ThePreviewPrintsAgainAndMovesTheLogo()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), folder =>
+            {
+                Printers("QL-810W=127.0.0.2/W29H90", folder);
+                var activity = StartFirstTime();
+                OpenMenu(typeof(SettingsPage));
+                ChoosePrinter("127.0.0.2");
+                SetLogo(activity, folder);
+                TapSetting("TestPrint");
+                var preview = User.WaitForPage<PrintPreviewPage>();
+
+                User.Tap(User.Find<Button>(b => b.Text == "Ettikett drucken / Label Print"));
+                User.WaitFor(() => File.Exists(Label(folder, 2, "txt")), "the second label");
+                Assert.Equal(File.ReadAllBytes(Label(folder, 1, "jpg")), File.ReadAllBytes(Label(folder, 2, "jpg")));
+
+                User.Tap(User.Find<Button>(b => b.Text == "Logo Top Right"));
+                User.WaitFor(() => User.Top is PrintPreviewPage && User.Top != preview && File.Exists(Label(folder, 3, "txt")), "the label with the logo top right");
+                // The logo, black, fills the top right corner (240 x 160) now, and the left side (180 x 180) no more.
+                Assert.True(DarkShare(Label(folder, 3, "jpg"), new SKRectI(900 - 240, 0, 900, 160)) > 0.95);
+                Assert.True(DarkShare(Label(folder, 3, "jpg"), new SKRectI(0, 55, 180, 235)) < 0.5);
+                Assert.True(DarkShare(Label(folder, 1, "jpg"), new SKRectI(0, 55, 180, 235)) > 0.95);
+            });
+        }
+
         /// <summary>The printers on the network, keeping their labels in the folder's "out".</summary>
         static void Printers(string printers, string folder)
         {
             Environment.SetEnvironmentVariable("CHECKIN_PRINTERS", printers);
             Environment.SetEnvironmentVariable("CHECKIN_PRINTER_OUT", Path.Combine(folder, "out"));
+        }
+
+        /// <summary>The web service the app signs in to.</summary>
+        static IxvoRa.Server StartServer()
+        {
+            var server = IxvoRa.Server.StartNew(Path.Combine(AppContext.BaseDirectory, "accounts.json"));
+            Environment.SetEnvironmentVariable("CHECKIN_IXVORA_URL", server.BaseUrl);
+            return server;
         }
 
         static MainActivity StartFirstTime()
@@ -60,6 +161,25 @@ namespace CheckIn.Tests
             User.Tap(User.Find<Button>(b => b.Text == "OK"));
             User.WaitForPage<LoginPage>();
             return activity;
+        }
+
+        static void SignIn()
+        {
+            User.Type(User.Find<Entry>(e => !e.IsPassword), "anna.berger@example.com");
+            User.Type(User.Find<Entry>(e => e.IsPassword), "checkin1");
+            User.Tap(User.Find<Button>());
+            User.WaitForPage<MyEventsPage>();
+        }
+
+        /// <summary>Opens the first event of My events and returns its web view.</summary>
+        static Android.Webkit.WebView OpenEventPage()
+        {
+            var events = User.WaitForPage<MyEventsPage>().ListView;
+            User.WaitFor(() => events.ItemsSource.Cast<MyEventItem>().Any(), "the events");
+            User.Pick(events, User.Rows<MyEventItem>(events).First());
+            var page = User.WaitForPage<WebViewPage>();
+            User.WaitFor(() => Platform.GetRenderer(page.Browser) != null, "the web view");
+            return User.Get(() => ((CustomWebViewRenderer)Platform.GetRenderer(page.Browser)).Control);
         }
 
         static void OpenMenu(Type page)
@@ -76,6 +196,70 @@ namespace CheckIn.Tests
             User.WaitForPage<SettingsPage>();
             User.WaitFor(() => SettingRows().Any(i => i.LinkToPage == linkToPage), linkToPage);
             User.Pick(User.Find<ListView>(l => l.BindingContext is ViewModels.SettingsViewModel), SettingRows().First(i => i.LinkToPage == linkToPage));
+        }
+
+        static void ChoosePrinter(string address)
+        {
+            TapSetting("ChoosePrinter");
+            User.WaitForPage<AndroidRendatixPrinterPage>();
+            var list = User.Find<ListView>();
+            User.WaitFor(() => list.ItemsSource.Cast<AndroidRendatixPrinterItem>().Any(p => p.PrinterIp == address), "the printer at " + address);
+            User.Pick(list, User.Rows<AndroidRendatixPrinterItem>(list).First(p => p.PrinterIp == address));
+            User.WaitForPage<SettingsPage>();
+        }
+
+        /// <summary>Picks a black square as the logo.</summary>
+        static void SetLogo(MainActivity activity, string folder)
+        {
+            string file = Path.Combine(folder, "logo.png");
+            using (var logo = new SKBitmap(100, 100))
+            {
+                logo.Erase(SKColors.Black);
+                File.WriteAllBytes(file, logo.Encode(SKEncodedImageFormat.Png, 100).ToArray());
+            }
+            TapSetting("SetLogo");
+            User.WaitFor(() => activity.StartedIntent != null, "the photo picker");
+            activity.DeliverPickedFile(file);
+            User.WaitFor(() => SettingRows().Any(i => i.Id == "LogoManager" && i.IsButtonVisible), "the logo in the settings");
+        }
+
+        static string Label(string folder, int number, string extension) => Path.Combine(folder, "out", $"label-{number:D4}.{extension}");
+
+        /// <summary>The widths of the rows of dark pixels right of fromX, top to bottom.</summary>
+        static List<int> InkRows(string jpeg, int fromX)
+        {
+            using var bitmap = SKBitmap.Decode(jpeg);
+            var rows = new List<int>();
+            int left = int.MaxValue, right = -1;
+            for (int y = 0; y <= bitmap.Height; y++)
+            {
+                var dark = Enumerable.Range(fromX, bitmap.Width - fromX).Where(x => y < bitmap.Height && bitmap.GetPixel(x, y).Red < 128).ToList();
+                if (dark.Count > 0)
+                    (left, right) = (Math.Min(left, dark.Min()), Math.Max(right, dark.Max()));
+                else if (right >= 0)
+                {
+                    rows.Add(right - left + 1);
+                    (left, right) = (int.MaxValue, -1);
+                }
+            }
+            return rows;
+        }
+
+        static double DarkShare(string jpeg, SKRectI area)
+        {
+            using var bitmap = SKBitmap.Decode(jpeg);
+            var pixels = Enumerable.Range(area.Left, area.Width).SelectMany(x => Enumerable.Range(area.Top, area.Height).Select(y => bitmap.GetPixel(x, y)));
+            return pixels.Count(p => p.Red < 128) / (double)(area.Width * area.Height);
+        }
+
+        /// <summary>The width of the text's ink in the phone's font (the badge's).</summary>
+        static double Width(string text)
+        {
+            var paint = new Android.Graphics.Paint(Android.Graphics.PaintFlags.AntiAlias) { TextSize = 100 };
+            paint.SetTypeface(Android.Graphics.Typeface.Create("Arial", Android.Graphics.TypefaceStyle.Normal));
+            var bounds = new Android.Graphics.Rect();
+            paint.GetTextBounds(text, 0, text.Length, bounds);
+            return bounds.Right - bounds.Left;
         }
     }
 }

@@ -684,6 +684,7 @@ namespace CheckIn.Droid.Classes
                         // This runs only after WaitOne, so the JPEG is complete before the SDK
                         // opens it.
                         StartPrint(printer);
+                        OnPrintingImageGenerated?.Invoke(image.Source, currentPrintItem.Name, GlobalSettings.Logo.PositionValue, currentPrintItem.CompanyName);
 
                     }
                     catch (Exception exc)
