@@ -114,6 +114,21 @@ namespace CheckIn.Tests
         }
 
         [Fact]
+        public void TheTestPrintWithoutALogoPrintsItsText()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), folder =>
+            {
+                Printers("QL-810W=127.0.0.2/W29H90", folder);
+                StartFirstTime();
+                OpenMenu(typeof(SettingsPage));
+                ChoosePrinter("127.0.0.2");
+                TapSetting("TestPrint");
+                User.WaitForPage<PrintPreviewPage>();
+                Assert.NotEmpty(InkRows(Label(folder, 1, "jpg"), 0));
+            });
+        }
+
+        [Fact]
         public void ThePreviewPrintsAgainAndMovesTheLogo()
         {
             AppProcess.Run(AppProcess.NewDataFolder(), folder =>

@@ -644,6 +644,11 @@ namespace CheckIn.Droid.Classes
                                             }
                                         }
                                     }
+                                    else
+                                    {
+                                        nameTextPaint.TextAlign = Paint.Align.Center;
+                                        DrawText(c, textToPrint, new Rect(0, 0, labelBitmap.Width, labelBitmap.Height), nameTextPaint, AlignLinePrint.Center, twoRowsMode, allowPrintingCompanyName);
+                                    }
 
                                     // Each job writes the same file name. The previous badge is
                                     // removed first, so the printer never gets stale content.
