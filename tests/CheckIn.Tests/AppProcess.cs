@@ -22,27 +22,23 @@ namespace CheckIn.Tests
             // The phone's data folder (the host reads CHECKIN_DATA); .NET's personal folder follows XDG_DOCUMENTS_DIR.
             Environment.SetEnvironmentVariable("CHECKIN_DATA", dataFolder);
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", dataFolder);
-            try
+            // The copy is not unloaded: its threads (the main looper) and what the test framework keeps of it hold it
+            // anyway, and a copy left unloading fails whoever reads every loaded assembly's attributes (Xamarin.Forms'
+            // XAML loader does when the next copy starts).
+            using (context.EnterContextualReflection())
             {
-                using (context.EnterContextualReflection())
+                Assembly copy = context.LoadFromAssemblyPath(typeof(AppProcess).Assembly.Location);
+                Type type = copy.GetType(method.DeclaringType.FullName, true);
+                MethodInfo copiedMethod = (MethodInfo)type.Module.ResolveMethod(method.MetadataToken);
+                object target = copiedMethod.IsStatic ? null : Activator.CreateInstance(type, true);
+                try
                 {
-                    Assembly copy = context.LoadFromAssemblyPath(typeof(AppProcess).Assembly.Location);
-                    Type type = copy.GetType(method.DeclaringType.FullName, true);
-                    MethodInfo copiedMethod = (MethodInfo)type.Module.ResolveMethod(method.MetadataToken);
-                    object target = copiedMethod.IsStatic ? null : Activator.CreateInstance(type, true);
-                    try
-                    {
-                        copiedMethod.Invoke(target, new object[] { dataFolder });
-                    }
-                    catch (TargetInvocationException e)
-                    {
-                        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                    }
+                    copiedMethod.Invoke(target, new object[] { dataFolder });
                 }
-            }
-            finally
-            {
-                context.Unload();
+                catch (TargetInvocationException e)
+                {
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                }
             }
         }
 
