@@ -5,6 +5,7 @@
 //   CHECKIN_IXVORA_URL  the IxvoRa web service the app talks to (default: the stand-in's http://127.0.0.1:5180)
 //   CHECKIN_PRINTERS, CHECKIN_PRINTER_OUT   the label printers on the network (see stubs/LabelPrinter)
 //   CHECKIN_NIGHT_MODE, CHECKIN_ANDROID_SDK, ...   the phone (see stubs/Android/StandIn/Phone.cs)
+//   CHECKIN_CAMERA_IMAGE the image in front of the phone's camera (see stubs/Android/StandIn/Camera.cs)
 using System;
 using System.IO;
 using Android.OS;

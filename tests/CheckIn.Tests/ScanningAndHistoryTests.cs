@@ -1,0 +1,260 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Threading;
+using CheckIn.Models;
+using CheckIn.Views;
+using SkiaSharp;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using ZXing;
+
+namespace CheckIn.Tests
+{
+    /// <summary>Scanning QR codes that the phone's camera sees, the history, the flashlight and sharing.</summary>
+    public class ScanningAndHistoryTests
+    {
+        const string SaveHistory = "switch_savehistory";
+
+        [Fact]
+        public void ScanningAnIxvoRaLinkRecordsItOpensItAndTheHistoryListsItAfterARestart()
+        {
+            string data = AppProcess.NewDataFolder();
+            AppProcess.Run(data, _ =>
+            {
+                OpenScanner((SaveHistory, true));
+                Hold("https://www.ixvora.com/event/köln-2026");
+                var page = User.WaitForPage<WebViewPage>();
+                Assert.Equal("https://www.ixvora.com/event/k%C3%B6ln-2026", User.Get(() => page.Browser.Uri));
+                Hold(null);
+            });
+            AppProcess.Run(data, _ =>
+            {
+                var history = History(OpenScanner());
+                var entry = Assert.Single(history);
+                Assert.Equal(("IxvoRa Link", "https://www.ixvora.com/event/k%C3%B6ln-2026", Color.Green), (entry.Type, entry.Message, entry.ForeColor));
+            });
+        }
+
+        [Fact]
+        public void ForeignCodesAreNotSupportedAreRecordedRedAndTheScannerGoesOn()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), _ =>
+            {
+                var scanner = OpenScanner((SaveHistory, true));
+                Hold("Hello there");
+                User.WaitFor(() => Dialogs("QR code not supported") == 1, "the not-supported alert");
+                Hold("https://www.example.org/tickets");
+                User.WaitFor(() => Dialogs("QR code not supported") == 2, "a second not-supported alert");
+                // An IxvoRa address that is no valid link.
+                Hold("https://www.ixvora.com/event/gala 2026");
+                User.WaitFor(() => Dialogs("Invalid link") == 1, "the invalid-link alert");
+                Hold(null);
+                Assert.Equal(new[] { ("Text", "Hello there"), ("Link", "https://www.example.org/tickets"), ("Text", "https://www.ixvora.com/event/gala 2026") },
+                    History(scanner).Select(i => (i.Type, i.Message)));
+                Assert.All(History(scanner), i => Assert.Equal(Color.Red, i.ForeColor));
+            });
+        }
+
+        [Fact]
+        public void TheHistorySharesAnEntryAndDeletesThemAllForGood()
+        {
+            string data = AppProcess.NewDataFolder();
+            AppProcess.Run(data, _ =>
+            {
+                var scanner = OpenScanner((SaveHistory, true));
+                Hold("Table 12");
+                User.WaitFor(() => Dialogs("QR code not supported") == 1, "the not-supported alert");
+                Hold(null);
+                var entry = Assert.Single(History(scanner));
+                var list = User.Find<ListView>(l => l.Parent?.Parent is HistoryPage);
+                User.Pick(list, entry);
+                User.WaitForPage<ShowResultPage>();
+                string printed = Printed(() => User.Tap(User.ToolbarItem("Share")));
+                Assert.Contains("Share sheet [Shared with IxvoRa Check In]:  | Table 12", printed);
+
+                Back();
+                User.WaitForPage<HistoryPage>();
+                User.Tap(User.ToolbarItem("Delete history"));
+                User.WaitFor(() => !list.ItemsSource.Cast<object>().Any(), "an empty history");
+                Assert.Contains("Delete history | Do you want to delete the whole history?", User.Get(() => Screen.Current.Dialogs));
+            });
+            AppProcess.Run(data, _ => Assert.Empty(History(OpenScanner())));
+        }
+
+        [Fact]
+        public void WithTheHistorySwitchedOffNothingIsRecorded()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), _ =>
+            {
+                var scanner = OpenScanner((SaveHistory, true), (SaveHistory, false));
+                Hold("Hello there");
+                User.WaitFor(() => Dialogs("QR code not supported") == 1, "the not-supported alert");
+                Hold(null);
+                Assert.Empty(History(scanner));
+            });
+        }
+
+        [Fact]
+        public void TheDescriptionPopupPausesScanningAndALowResolutionCameraIsWarnedOf()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), _ =>
+            {
+                StandIn.Phone.Cameras = "0=back:2560x1920:flash";
+                var scanner = OpenScanner();
+                User.WaitFor(() => Dialogs("Low camera resolution | The camera's resolution is too low for reliable scanning.") == 1, "the resolution warning");
+
+                User.Tap(scanner.description_button);
+                var popup = User.WaitForPage<CustomScanPagePopup>();
+                Assert.NotNull(User.Find<Xamarin.Forms.Label>(l => l.Text == "Flashlight (on/off)"));
+                Hold("Hello there");
+                Thread.Sleep(1000);
+                Assert.Equal(0, Dialogs("QR code not supported"));
+                User.Tap(User.Get(() => popup.Content));
+                User.WaitFor(() => Dialogs("QR code not supported") == 1, "the not-supported alert after the popup closed");
+                Hold(null);
+            });
+        }
+
+        [Fact]
+        public void SoundAndVibrationFollowTheSettings()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), _ =>
+            {
+                OpenScanner(("switch_audio", false));
+                string printed = Printed(() =>
+                {
+                    Hold("Hello there");
+                    User.WaitFor(() => Dialogs("QR code not supported") == 1, "the not-supported alert");
+                    Hold(null);
+                });
+                Assert.Contains("Vibrator: vibrate 300 ms", printed);
+                Assert.DoesNotContain("Ringtone:", printed);
+            });
+        }
+
+        [Fact]
+        public void WithoutCameraPermissionOrBackCameraTheScannerSaysSo()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), _ =>
+            {
+                StandIn.Phone.GrantedPermissions = new System.Collections.Generic.HashSet<string>();
+                StandIn.Phone.UserAllowsPermissions = false;
+                var scanner = OpenScanner();
+                Assert.True(User.Get(() => scanner.NoCameraAccess.IsVisible));
+                Assert.Null(User.Get(() => scanner.zxing.Parent));
+            });
+            AppProcess.Run(AppProcess.NewDataFolder(), _ =>
+            {
+                StandIn.Phone.Cameras = "1=front:3264x2448";
+                OpenScanner();
+                User.WaitFor(() => Dialogs("Camera resolution unknown") == 1, "the unknown-resolution notice");
+            });
+        }
+
+        /// <summary>
+        /// Starts the app with the IxvoRa stand-in, signs in on a first launch, sets the Settings switches
+        /// in order, opens the first event that scans and taps Scan.
+        /// </summary>
+        static CustomScanPage OpenScanner(params (string Id, bool On)[] switches)
+        {
+            using (var server = IxvoRa.Server.StartNew(Path.Combine(AppContext.BaseDirectory, "accounts.json")))
+            {
+                Environment.SetEnvironmentVariable("CHECKIN_IXVORA_URL", server.BaseUrl);
+                User.Start();
+                User.WaitFor(() => Screen.Current?.Top is DataProtectionNoticePage || Screen.Current?.Top is MyEventsPage, "the notice or my events");
+                if (User.Top is DataProtectionNoticePage)
+                {
+                    User.Tap(User.Find<Button>(b => b.Text == "OK"));
+                    User.WaitForPage<LoginPage>();
+                    User.Type(User.Find<Entry>(e => e.Keyboard == Keyboard.Email), "anna.berger@example.com");
+                    User.Type(User.Find<Entry>(e => e.IsPassword), "checkin1");
+                    User.Tap(User.Find<Button>());
+                }
+                var events = User.WaitForPage<MyEventsPage>();
+                if (switches.Length > 0)
+                {
+                    FromMenu<SettingsPage>();
+                    var settings = User.Find<ListView>(l => l.Parent?.Parent is SettingsPage);
+                    User.WaitFor(() => settings.ItemsSource.Cast<object>().Any(), "the settings");
+                    foreach (var (id, on) in switches)
+                        User.Run(() =>
+                        {
+                            int row = settings.ItemsSource.Cast<SettingsItem>().ToList().FindIndex(i => i.Id == id);
+                            var cell = (ViewCell)((ITemplatedItemsView<Cell>)settings).TemplatedItems[row];
+                            ((Layout<View>)((Layout<View>)cell.View).Children[0]).Children.OfType<ExtendedSwitch>().Single().IsToggled = on;
+                        });
+                    events = FromMenu<MyEventsPage>();
+                }
+                User.WaitFor(() => events.ListView.ItemsSource.Cast<object>().Any(), "the events");
+                User.Pick(events.ListView, User.Rows<MyEventItem>(events.ListView).First(e => e.QrCodeScanSupported));
+            }
+            User.WaitFor(() => Screen.Current.Top is WebViewPage page && page.ToolbarItems.Any(i => i.Text == "Scan"), "the Scan button");
+            User.Tap(User.ToolbarItem("Scan"));
+            return User.WaitForPage<CustomScanPage>();
+        }
+
+        static T FromMenu<T>() where T : Page
+        {
+            User.Run(() => ((MasterDetailPage)Application.Current.MainPage).IsPresented = true);
+            var menu = User.Find<ListView>(l => l.ItemsSource?.Cast<object>().FirstOrDefault() is StartPageMenuItem);
+            User.Pick(menu, User.Rows<StartPageMenuItem>(menu).First(i => i.TargetType == typeof(T)));
+            return User.WaitForPage<T>();
+        }
+
+        /// <summary>Opens the history from the scanner and gives its rows.</summary>
+        static HistoryItem[] History(CustomScanPage scanner)
+        {
+            if (!(User.Top is HistoryPage))
+            {
+                User.Tap(scanner.history_button);
+                User.WaitForPage<HistoryPage>();
+            }
+            return User.Rows<HistoryItem>(User.Find<ListView>(l => l.Parent?.Parent is HistoryPage)).ToArray();
+        }
+
+        /// <summary>Holds a QR code of the text in front of the phone's camera (null: takes it away).</summary>
+        static void Hold(string text)
+        {
+            if (text == null)
+            {
+                StandIn.Camera.Image = null;
+                return;
+            }
+            var pixels = new BarcodeWriterPixelData { Format = BarcodeFormat.QR_CODE, Options = { Width = 300, Height = 300 } }.Write(text);
+            string path = Path.Combine(StandIn.Phone.DataFolder, Guid.NewGuid().ToString("N") + ".png");
+            using (var bitmap = new SKBitmap(new SKImageInfo(pixels.Width, pixels.Height, SKColorType.Bgra8888, SKAlphaType.Premul)))
+            using (var file = File.Create(path))
+            {
+                Marshal.Copy(pixels.Pixels, 0, bitmap.GetPixels(), pixels.Pixels.Length);
+                bitmap.Encode(file, SKEncodedImageFormat.Png, 100);
+            }
+            StandIn.Camera.Image = path;
+        }
+
+        static int Dialogs(string start) => User.Get(() => Screen.Current.Dialogs.Count(d => d.StartsWith(start)));
+
+        /// <summary>The user presses the phone's back button.</summary>
+        static void Back() => User.Run(() => ((Android.App.Activity)Forms.Context).OnBackPressed());
+
+        /// <summary>What the phone printed (the stand-ins print what they do) while the action ran.</summary>
+        static string Printed(Action action)
+        {
+            TextWriter console = Console.Out;
+            var printed = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(printed));
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(console);
+                console.Write(printed);
+            }
+            return printed.ToString();
+        }
+    }
+}
