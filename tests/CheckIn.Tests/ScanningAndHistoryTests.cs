@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using CheckIn.Models;
+using CheckIn.Services;
 using CheckIn.Views;
 using SkiaSharp;
 using Xamarin.Forms;
@@ -115,6 +116,31 @@ namespace CheckIn.Tests
                 User.Tap(User.Get(() => popup.Content));
                 User.WaitFor(() => Dialogs("QR code not supported") == 1, "the not-supported alert after the popup closed");
                 Hold(null);
+            });
+        }
+
+        [Fact]
+        public void TheFlashlightSwitchesOnAndLeavingTheScannerSwitchesItOff()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), _ =>
+            {
+                var scanner = OpenScanner();
+                User.Tap(scanner.history_button);
+                User.WaitForPage<HistoryPage>();
+                Back();
+                User.WaitForPage<CustomScanPage>();
+                Assert.False(User.Get(() => scanner.zxing.IsTorchOn));
+
+                string printed = Printed(() =>
+                {
+                    User.Run(() => ButtonManager.SetFlashlight(true));
+                    User.Run(() => ButtonManager.SetFlashlight(true));
+                    Assert.True(User.Get(() => scanner.zxing.IsTorchOn));
+                    User.Tap(scanner.history_button);
+                    User.WaitForPage<HistoryPage>();
+                });
+                Assert.False(User.Get(() => scanner.zxing.IsTorchOn));
+                Assert.Contains("Camera: torch on" + Environment.NewLine + "Camera: torch off", printed);
             });
         }
 

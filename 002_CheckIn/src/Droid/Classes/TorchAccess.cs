@@ -40,14 +40,15 @@ namespace CheckIn.Droid.Classes
         }
 
         /// <summary>
-        /// Switches the torch through the scanner view on the current custom scan page, so a scan
-        /// page must be showing.
+        /// Switches the torch on or off through the scanner view of the last custom scan page, so a
+        /// scan page must have been opened.
         /// </summary>
         public void SetTorch(bool state)
         {
             try
             {
-                ReferenceManager.customscanpage.zxing.ToggleTorch();
+                if (ReferenceManager.customscanpage.zxing.IsTorchOn != state)
+                    ReferenceManager.customscanpage.zxing.ToggleTorch();
             }
             catch (Exception)
             {
