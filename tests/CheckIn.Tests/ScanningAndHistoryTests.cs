@@ -180,6 +180,18 @@ namespace CheckIn.Tests
             });
         }
 
+        [Fact]
+        public void TheFlashlightWithoutAScannerToastsInsteadOfCrashing()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), _ =>
+            {
+                User.Start();
+                User.WaitForPage<DataProtectionNoticePage>();
+                string printed = Printed(() => User.Run(() => ButtonManager.SetFlashlight(true)));
+                Assert.Contains("Toast: Flash can't be used. Maybe there is no Flash!", printed);
+            });
+        }
+
         /// <summary>
         /// Starts the app with the IxvoRa stand-in, signs in on a first launch, sets the Settings switches
         /// in order, opens the first event that scans and taps Scan.

@@ -10,13 +10,13 @@ using CheckIn.Services;
 namespace CheckIn.Droid.Classes
 {
     /// <summary>
-    /// Registered as a broadcast receiver so Android can deliver intents to it; the context
-    /// received there is kept for later toasts.
+    /// Registered as a broadcast receiver so Android can deliver intents to it; toasts use the
+    /// application context until a broadcast supplies its own.
     /// </summary>
     [BroadcastReceiver(Label = "Flashlight username", Exported = true)]
     internal class TorchAccess : Android.Appwidget.AppWidgetProvider, ITorchAccess
     {
-        private Context _context;
+        private Context _context = Application.Context;
         private CameraManager cameraManager = (CameraManager)Application.Context.GetSystemService(Context.CameraService);
 
         private CameraDevice cameraDevice;
@@ -25,8 +25,7 @@ namespace CheckIn.Droid.Classes
 
         public override void OnReceive(Context context, Intent intent)
         {
-            // _context is assigned only here, so SetTorch's toast uses whatever context the last
-            // broadcast supplied.
+            // From now on SetTorch's toast uses the context the last broadcast supplied.
             _context = context;
         }
 
