@@ -22,27 +22,22 @@ namespace CheckIn.Tests
             // The phone's data folder (the host reads CHECKIN_DATA); .NET's personal folder follows XDG_DOCUMENTS_DIR.
             Environment.SetEnvironmentVariable("CHECKIN_DATA", dataFolder);
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", dataFolder);
-            try
+            // The copy is never unloaded: its main thread runs on, and Xamarin.Forms' XAML reads the attributes of every
+            // loaded assembly, which fails for those of an unloading copy.
+            using (context.EnterContextualReflection())
             {
-                using (context.EnterContextualReflection())
+                Assembly copy = context.LoadFromAssemblyPath(typeof(AppProcess).Assembly.Location);
+                Type type = copy.GetType(method.DeclaringType.FullName, true);
+                MethodInfo copiedMethod = (MethodInfo)type.Module.ResolveMethod(method.MetadataToken);
+                object target = copiedMethod.IsStatic ? null : Activator.CreateInstance(type, true);
+                try
                 {
-                    Assembly copy = context.LoadFromAssemblyPath(typeof(AppProcess).Assembly.Location);
-                    Type type = copy.GetType(method.DeclaringType.FullName, true);
-                    MethodInfo copiedMethod = (MethodInfo)type.Module.ResolveMethod(method.MetadataToken);
-                    object target = copiedMethod.IsStatic ? null : Activator.CreateInstance(type, true);
-                    try
-                    {
-                        copiedMethod.Invoke(target, new object[] { dataFolder });
-                    }
-                    catch (TargetInvocationException e)
-                    {
-                        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                    }
+                    copiedMethod.Invoke(target, new object[] { dataFolder });
                 }
-            }
-            finally
-            {
-                context.Unload();
+                catch (TargetInvocationException e)
+                {
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                }
             }
         }
 
