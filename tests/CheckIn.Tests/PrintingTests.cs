@@ -27,8 +27,8 @@ namespace CheckIn.Tests
             AppProcess.Run(data, folder =>
             {
                 Printers("QL-810W=127.0.0.2;QL-820NWB=127.0.0.3;QL-500=127.0.0.4", folder);
-                StartFirstTime();
-                OpenMenu(typeof(SettingsPage));
+                User.StartPastNotice();
+                User.OpenFromMenu(Language.SettingsMenuName);
                 TapSetting("ChoosePrinter");
                 User.WaitForPage<AndroidRendatixPrinterPage>();
                 var list = User.Find<ListView>();
@@ -43,7 +43,7 @@ namespace CheckIn.Tests
             {
                 User.Start();
                 User.WaitForPage<LoginPage>();
-                OpenMenu(typeof(SettingsPage));
+                User.OpenFromMenu(Language.SettingsMenuName);
                 User.WaitForPage<SettingsPage>();
                 User.WaitFor(() => SettingRows().Any(i => i.Text == Language.Printer + ": Rendatix QL-820NWB"), "the chosen printer in the settings");
                 Assert.Equal("127.0.0.3", User.Get(() => Classes.GlobalSettings.PrinterUrl));
@@ -55,14 +55,15 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), folder =>
             {
-                using var server = StartServer();
+                using var server = User.StartWebService();
                 Printers("QL-810W=127.0.0.2/W29H90", folder);
-                var activity = StartFirstTime();
-                OpenMenu(typeof(SettingsPage));
+                var activity = User.StartPastNotice();
+                User.OpenFromMenu(Language.SettingsMenuName);
                 ChoosePrinter("127.0.0.2");
                 SetLogo(activity, folder);
-                OpenMenu(typeof(LoginPage));
-                SignIn();
+                User.OpenFromMenu("LOGIN");
+                User.SignIn();
+                User.WaitForPage<MyEventsPage>();
 
                 OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max%20Mustermann&companyname=Muster%20GmbH");
                 User.WaitForPage<PrintPreviewPage>();
@@ -84,17 +85,18 @@ namespace CheckIn.Tests
             string data = AppProcess.NewDataFolder();
             AppProcess.Run(data, folder =>
             {
-                using var server = StartServer();
+                using var server = User.StartWebService();
                 // The printer has a 62x29 roll in; the app prints 29x90 labels.
                 Printers("QL-810W=127.0.0.2/W62H29", folder);
-                StartFirstTime();
-                SignIn();
+                User.StartPastNotice();
+                User.SignIn();
+                User.WaitForPage<MyEventsPage>();
                 OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
                 User.WaitFor(() => Screen.Current.Dialogs.Contains(Language.PrinterError + " | " + Language.NoPrinterAvailable), "the no-printer alert");
 
-                OpenMenu(typeof(SettingsPage));
+                User.OpenFromMenu(Language.SettingsMenuName);
                 ChoosePrinter("127.0.0.2");
-                OpenMenu(typeof(MyEventsPage));
+                User.OpenFromMenu(Language.MyEventsMenuName);
                 OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
                 User.WaitForPage<PrintPreviewPage>();
                 User.WaitFor(() => Screen.Current.Dialogs.Contains(Language.PrinterError + " | ERROR_WRONG_LABEL"), "the printer's error");
@@ -103,7 +105,7 @@ namespace CheckIn.Tests
             AppProcess.Run(data, folder =>
             {
                 // The chosen printer no longer answers at its address.
-                using var server = StartServer();
+                using var server = User.StartWebService();
                 Printers("", folder);
                 User.Start();
                 OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
@@ -119,8 +121,8 @@ namespace CheckIn.Tests
             AppProcess.Run(AppProcess.NewDataFolder(), folder =>
             {
                 Printers("QL-810W=127.0.0.2/W29H90", folder);
-                StartFirstTime();
-                OpenMenu(typeof(SettingsPage));
+                User.StartPastNotice();
+                User.OpenFromMenu(Language.SettingsMenuName);
                 ChoosePrinter("127.0.0.2");
                 TapSetting("TestPrint");
                 User.WaitForPage<PrintPreviewPage>();
@@ -134,8 +136,8 @@ namespace CheckIn.Tests
             AppProcess.Run(AppProcess.NewDataFolder(), folder =>
             {
                 Printers("QL-810W=127.0.0.2/W29H90", folder);
-                var activity = StartFirstTime();
-                OpenMenu(typeof(SettingsPage));
+                var activity = User.StartPastNotice();
+                User.OpenFromMenu(Language.SettingsMenuName);
                 ChoosePrinter("127.0.0.2");
                 SetLogo(activity, folder);
                 TapSetting("TestPrint");
@@ -161,31 +163,6 @@ namespace CheckIn.Tests
             Environment.SetEnvironmentVariable("CHECKIN_PRINTER_OUT", Path.Combine(folder, "out"));
         }
 
-        /// <summary>The web service the app signs in to.</summary>
-        static IxvoRa.Server StartServer()
-        {
-            var server = IxvoRa.Server.StartNew(Path.Combine(AppContext.BaseDirectory, "accounts.json"));
-            Environment.SetEnvironmentVariable("CHECKIN_IXVORA_URL", server.BaseUrl);
-            return server;
-        }
-
-        static MainActivity StartFirstTime()
-        {
-            var activity = User.Start();
-            User.WaitForPage<DataProtectionNoticePage>();
-            User.Tap(User.Find<Button>(b => b.Text == "OK"));
-            User.WaitForPage<LoginPage>();
-            return activity;
-        }
-
-        static void SignIn()
-        {
-            User.Type(User.Find<Entry>(e => !e.IsPassword), "anna.berger@example.com");
-            User.Type(User.Find<Entry>(e => e.IsPassword), "checkin1");
-            User.Tap(User.Find<Button>());
-            User.WaitForPage<MyEventsPage>();
-        }
-
         /// <summary>Opens the first event of My events and returns its web view.</summary>
         static Android.Webkit.WebView OpenEventPage()
         {
@@ -195,13 +172,6 @@ namespace CheckIn.Tests
             var page = User.WaitForPage<WebViewPage>();
             User.WaitFor(() => Platform.GetRenderer(page.Browser) != null, "the web view");
             return User.Get(() => ((CustomWebViewRenderer)Platform.GetRenderer(page.Browser)).Control);
-        }
-
-        static void OpenMenu(Type page)
-        {
-            User.Run(() => ((MasterDetailPage)Application.Current.MainPage).IsPresented = true);
-            var menu = User.Find<ListView>(l => l.Parent is StartPageMaster);
-            User.Pick(menu, User.Rows<StartPageMenuItem>(menu).First(i => i.TargetType == page));
         }
 
         static List<SettingsItem> SettingRows() => User.Rows<SettingsItem>(User.Find<ListView>(l => l.BindingContext is ViewModels.SettingsViewModel));

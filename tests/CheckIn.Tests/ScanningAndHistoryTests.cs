@@ -73,10 +73,10 @@ namespace CheckIn.Tests
                 var list = User.Find<ListView>(l => l.Parent?.Parent is HistoryPage);
                 User.Pick(list, entry);
                 User.WaitForPage<ShowResultPage>();
-                string printed = Printed(() => User.Tap(User.ToolbarItem("Share")));
+                string printed = User.Printed(() => User.Tap(User.ToolbarItem("Share")));
                 Assert.Contains("Share sheet [Shared with IxvoRa Check In]:  | Table 12", printed);
 
-                Back();
+                User.Back();
                 User.WaitForPage<HistoryPage>();
                 User.Tap(User.ToolbarItem("Delete history"));
                 User.WaitFor(() => !list.ItemsSource.Cast<object>().Any(), "an empty history");
@@ -127,11 +127,11 @@ namespace CheckIn.Tests
                 var scanner = OpenScanner();
                 User.Tap(scanner.history_button);
                 User.WaitForPage<HistoryPage>();
-                Back();
+                User.Back();
                 User.WaitForPage<CustomScanPage>();
                 Assert.False(User.Get(() => scanner.zxing.IsTorchOn));
 
-                string printed = Printed(() =>
+                string printed = User.Printed(() =>
                 {
                     User.Run(() => ButtonManager.SetFlashlight(true));
                     User.Run(() => ButtonManager.SetFlashlight(true));
@@ -150,7 +150,7 @@ namespace CheckIn.Tests
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
                 OpenScanner(("switch_audio", false));
-                string printed = Printed(() =>
+                string printed = User.Printed(() =>
                 {
                     Hold("Hello there");
                     User.WaitFor(() => Dialogs("QR code not supported") == 1, "the not-supported alert");
@@ -187,7 +187,7 @@ namespace CheckIn.Tests
             {
                 User.Start();
                 User.WaitForPage<DataProtectionNoticePage>();
-                string printed = Printed(() => User.Run(() => ButtonManager.SetFlashlight(true)));
+                string printed = User.Printed(() => User.Run(() => ButtonManager.SetFlashlight(true)));
                 Assert.Contains("Toast: Flash can't be used. Maybe there is no Flash!", printed);
             });
         }
@@ -198,23 +198,17 @@ namespace CheckIn.Tests
         /// </summary>
         static CustomScanPage OpenScanner(params (string Id, bool On)[] switches)
         {
-            using (var server = IxvoRa.Server.StartNew(Path.Combine(AppContext.BaseDirectory, "accounts.json")))
+            using (var server = User.StartWebService())
             {
-                Environment.SetEnvironmentVariable("CHECKIN_IXVORA_URL", server.BaseUrl);
-                User.Start();
-                User.WaitFor(() => Screen.Current?.Top is DataProtectionNoticePage || Screen.Current?.Top is MyEventsPage, "the notice or my events");
-                if (User.Top is DataProtectionNoticePage)
-                {
-                    User.Tap(User.Find<Button>(b => b.Text == "OK"));
-                    User.WaitForPage<LoginPage>();
-                    User.Type(User.Find<Entry>(e => e.Keyboard == Keyboard.Email), "anna.berger@example.com");
-                    User.Type(User.Find<Entry>(e => e.IsPassword), "checkin1");
-                    User.Tap(User.Find<Button>());
-                }
+                User.StartPastNotice();
+                User.WaitFor(() => Screen.Current.Top is LoginPage || Screen.Current.Top is MyEventsPage, "the login page or my events");
+                if (User.Top is LoginPage)
+                    User.SignIn();
                 var events = User.WaitForPage<MyEventsPage>();
                 if (switches.Length > 0)
                 {
-                    FromMenu<SettingsPage>();
+                    User.OpenFromMenu(Language.SettingsMenuName);
+                    User.WaitForPage<SettingsPage>();
                     var settings = User.Find<ListView>(l => l.Parent?.Parent is SettingsPage);
                     User.WaitFor(() => settings.ItemsSource.Cast<object>().Any(), "the settings");
                     foreach (var (id, on) in switches)
@@ -224,7 +218,8 @@ namespace CheckIn.Tests
                             var cell = (ViewCell)((ITemplatedItemsView<Cell>)settings).TemplatedItems[row];
                             ((Layout<View>)((Layout<View>)cell.View).Children[0]).Children.OfType<ExtendedSwitch>().Single().IsToggled = on;
                         });
-                    events = FromMenu<MyEventsPage>();
+                    User.OpenFromMenu(Language.MyEventsMenuName);
+                    events = User.WaitForPage<MyEventsPage>();
                 }
                 User.WaitFor(() => events.ListView.ItemsSource.Cast<object>().Any(), "the events");
                 User.Pick(events.ListView, User.Rows<MyEventItem>(events.ListView).First(e => e.QrCodeScanSupported));
@@ -232,15 +227,6 @@ namespace CheckIn.Tests
             User.WaitFor(() => Screen.Current.Top is WebViewPage page && page.ToolbarItems.Any(i => i.Text == "Scan"), "the Scan button");
             User.Tap(User.ToolbarItem("Scan"));
             return User.WaitForPage<CustomScanPage>();
-        }
-
-        static T FromMenu<T>() where T : Page
-        {
-            User.Run(() => ((MasterDetailPage)Application.Current.MainPage).IsPresented = true);
-            User.WaitFor(() => Screen.Current.Pages.OfType<StartPageMaster>().Any(), "the side menu");
-            var menu = User.Find<ListView>(l => l.ItemsSource?.Cast<object>().FirstOrDefault() is StartPageMenuItem);
-            User.Pick(menu, User.Rows<StartPageMenuItem>(menu).First(i => i.TargetType == typeof(T)));
-            return User.WaitForPage<T>();
         }
 
         /// <summary>Opens the history from the scanner and gives its rows.</summary>
@@ -274,26 +260,5 @@ namespace CheckIn.Tests
         }
 
         static int Dialogs(string start) => User.Get(() => Screen.Current.Dialogs.Count(d => d.StartsWith(start)));
-
-        /// <summary>The user presses the phone's back button.</summary>
-        static void Back() => User.Run(() => ((Android.App.Activity)Forms.Context).OnBackPressed());
-
-        /// <summary>What the phone printed (the stand-ins print what they do) while the action ran.</summary>
-        static string Printed(Action action)
-        {
-            TextWriter console = Console.Out;
-            var printed = new StringWriter();
-            Console.SetOut(TextWriter.Synchronized(printed));
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Console.SetOut(console);
-                console.Write(printed);
-            }
-            return printed.ToString();
-        }
     }
 }

@@ -26,7 +26,7 @@ namespace CheckIn.Tests
             string data = AppProcess.NewDataFolder();
             AppProcess.Run(data, _ =>
             {
-                Start();
+                User.StartPastNotice();
                 ListView list = OpenSettings();
                 Assert.Equal(new[] { "LoginPage", "LanguagePage", "AboutIxvoRa", "RecommendPage", "OverThisProgramPage", "ChoosePrinter", "SetLogo", "SetLabelFormat", "SetFont", "SetWrapMode", "TestPrint", "Help" },
                     User.Rows<SettingsItem>(list).Select(r => r.LinkToPage).Where(link => link != ""));
@@ -44,7 +44,7 @@ namespace CheckIn.Tests
             });
             AppProcess.Run(data, _ =>
             {
-                Start();
+                User.StartPastNotice();
                 ListView list = OpenSettings();
                 Assert.Equal(new[] { false, false, true, true, true }, Switches.Select(id => Row(list, id).Toggled));
             });
@@ -56,7 +56,7 @@ namespace CheckIn.Tests
             string data = AppProcess.NewDataFolder();
             AppProcess.Run(data, _ =>
             {
-                Start();
+                User.StartPastNotice();
                 ListView list = OpenSettings();
                 Choose(list, "SetLabelFormat", "38x90", "Label : 38x90");
                 Choose(list, "SetFont", "Small", "Font size: Small");
@@ -71,7 +71,7 @@ namespace CheckIn.Tests
             });
             AppProcess.Run(data, _ =>
             {
-                Start();
+                User.StartPastNotice();
                 ListView list = OpenSettings();
                 Assert.Equal(new[] { "Label : 38x90", "Font size: Small", "The text is too long.: No wrap, text is made smaller" },
                     new[] { "SetLabelFormat", "SetFont", "SetWrapMode" }.Select(link => Row(list, link).Text));
@@ -83,7 +83,7 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
-                Start();
+                User.StartPastNotice();
                 ListView list = OpenSettings();
                 Choose(list, "SetFont", "Very big", "Font size: Very big");
                 User.WaitFor(() => Screen.Current.Dialogs.Contains("Wrap mode switched off | At this font size the text is not wrapped."), "the notice");
@@ -101,7 +101,7 @@ namespace CheckIn.Tests
             string data = AppProcess.NewDataFolder();
             AppProcess.Run(data, _ =>
             {
-                MainActivity activity = Start();
+                MainActivity activity = User.StartPastNotice();
                 ListView list = OpenSettings();
                 Assert.DoesNotContain(User.Rows<SettingsItem>(list), r => r.LinkToPage == "SetLogoPosition");
                 Tap(list, "SetLogo");
@@ -114,7 +114,7 @@ namespace CheckIn.Tests
             });
             AppProcess.Run(data, _ =>
             {
-                Start();
+                User.StartPastNotice();
                 ListView list = OpenSettings();
                 Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, GlobalSettings.Logo.ImageRAW.Take(4));
                 Assert.Equal(("Logo Position: Logo top right", "TopRight"), (Row(list, "SetLogoPosition").Text, GlobalSettings.Logo.PositionValue));
@@ -133,7 +133,7 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), data =>
             {
-                MainActivity activity = Start();
+                MainActivity activity = User.StartPastNotice();
                 ListView list = OpenSettings();
                 Tap(list, "SetLogo");
                 User.WaitFor(() => activity.StartedIntent != null, "the photo picker");
@@ -156,7 +156,10 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
-                using IxvoRa.Server server = SignIn();
+                using IxvoRa.Server server = User.StartWebService();
+                User.StartPastNotice();
+                User.SignIn();
+                User.WaitForPage<MyEventsPage>();
                 ListView list = OpenSettings();
                 Assert.Equal(("Anna Berger", true), (Row(list, "AccountManager").Text, Row(list, "AccountManager").IsButtonVisible));
 
@@ -180,7 +183,7 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
-                MainActivity activity = Start();
+                MainActivity activity = User.StartPastNotice();
                 ListView list = OpenSettings();
                 Tap(list, "LanguagePage");
                 User.WaitForPage<LanguagePage>();
@@ -195,7 +198,7 @@ namespace CheckIn.Tests
                 WaitForWebPage("https://www.ixvora.example/check-in-app/badge-printing");
                 Back(activity);
 
-                string printed = Printed(() => Tap(list, "RecommendPage"));
+                string printed = User.Printed(() => Tap(list, "RecommendPage"));
                 Assert.Contains("Share sheet [Qr-Code Scanner App from Ixvora]:  | I using the Qr Code Reader from Ixvora", printed);
             });
         }
@@ -206,7 +209,7 @@ namespace CheckIn.Tests
             string data = AppProcess.NewDataFolder();
             AppProcess.Run(data, _ =>
             {
-                Start();
+                User.StartPastNotice();
                 Tap(OpenSettings(), "LanguagePage");
                 ListView languages = OpenLanguages();
                 Assert.Equal(new[] { "Deutsch", "English" }, User.Rows<LanguageItem>(languages).Select(l => l.Text));
@@ -218,10 +221,10 @@ namespace CheckIn.Tests
             });
             AppProcess.Run(data, _ =>
             {
-                Start();
+                User.StartPastNotice();
                 User.WaitForPage<LoginPage>();
                 Assert.Equal("Anmelden", User.Get(() => User.Find<Button>(b => b.StyleId == "SignInButton").Text));
-                OpenFromMenu("Einstellungen");
+                User.OpenFromMenu("Einstellungen");
                 User.WaitFor(() => User.Top is SettingsPage page && page.Title == "Einstellungen", "the settings in German");
             });
         }
@@ -231,7 +234,7 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
-                Start();
+                User.StartPastNotice();
                 Tap(OpenSettings(), "LanguagePage");
                 ListView languages = OpenLanguages();
                 User.Pick(languages, User.Rows<LanguageItem>(languages)[1]);
@@ -267,7 +270,7 @@ namespace CheckIn.Tests
             });
             AppProcess.Run(data, _ =>
             {
-                Start();
+                User.StartPastNotice();
                 User.WaitForPage<LoginPage>();
                 Assert.Equal("Anmelden", User.Get(() => User.Find<Button>(b => b.StyleId == "SignInButton").Text));
             });
@@ -279,8 +282,8 @@ namespace CheckIn.Tests
             string data = AppProcess.NewDataFolder();
             AppProcess.Run(data, _ =>
             {
-                MainActivity activity = Start();
-                OpenFromMenu("Data protection");
+                MainActivity activity = User.StartPastNotice();
+                User.OpenFromMenu("Data protection");
                 User.WaitForPage<DataProtectionPage>();
                 Switch analytics = User.Find<Switch>();
                 Assert.True(User.Get(() => analytics.IsToggled));
@@ -292,9 +295,9 @@ namespace CheckIn.Tests
             });
             AppProcess.Run(data, _ =>
             {
-                MainActivity activity = Start();
+                MainActivity activity = User.StartPastNotice();
                 Assert.False(FirebaseAnalytics.GetInstance(activity).CollectionEnabled);
-                OpenFromMenu("Data protection");
+                User.OpenFromMenu("Data protection");
                 User.WaitForPage<DataProtectionPage>();
                 Assert.False(User.Get(() => User.Find<Switch>().IsToggled));
             });
@@ -305,7 +308,7 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
-                MainActivity activity = Start();
+                MainActivity activity = User.StartPastNotice();
                 Tap(OpenSettings(), "OverThisProgramPage");
                 User.WaitForPage<AboutThisProgramPage>();
                 Assert.Equal(("IxvoRa CheckIn", "1.0"), User.Get(() => (User.Find<Label>(l => l.StyleId == "IxvoRaAppName").Text, User.Find<Label>(l => l.StyleId == "IxvoRaAppVersion").Text)));
@@ -327,72 +330,9 @@ namespace CheckIn.Tests
             });
         }
 
-        [Fact]
-        public void AScanResultIsSharedFromItsPage()
-        {
-            string data = AppProcess.NewDataFolder();
-            // A result kept from an earlier scan.
-            AppProcess.Run(data, _ => new HistoryItemDataStore().AddItemAsync(
-                new HistoryItem { Id = "1", Message = "Guest 42: Erika Schmidt", Description = "Guest 42", Type = "Text", ForeColor = Color.Green }, true).Wait());
-            AppProcess.Run(data, _ =>
-            {
-                using IxvoRa.Server server = SignIn();
-                ListView events = User.Find<ListView>(l => l.StyleId == "MyEventsItemsListView");
-                User.WaitFor(() => events.ItemsSource?.Cast<object>().Any() == true, "the events");
-                User.Pick(events, User.Get(() => events.ItemsSource.Cast<object>().First()));
-                User.WaitFor(() => User.Top is WebViewPage page && page.ToolbarItems.Any(), "the event page with its scan button");
-                User.Tap(User.ToolbarItem("Scan"));
-                CustomScanPage scanner = User.WaitForPage<CustomScanPage>();
-                User.Tap(scanner.history_button);
-                User.WaitForPage<HistoryPage>();
-                ListView history = User.Find<ListView>(l => l.StyleId == "ItemsListView");
-                User.WaitFor(() => history.ItemsSource.Cast<object>().Any(), "the history");
-                User.Pick(history, User.Get(() => history.ItemsSource.Cast<object>().First()));
-                User.WaitForPage<ShowResultPage>();
-
-                string printed = Printed(() => User.Tap(User.ToolbarItem("Share")));
-                Assert.Contains("Share sheet [Shared with IxvoRa Check In]:  | Guest 42: Erika Schmidt", printed);
-            });
-        }
-
-        /// <summary>Starts the app; on a first launch the user accepts the notice.</summary>
-        static MainActivity Start()
-        {
-            MainActivity activity = User.Start();
-            User.WaitFor(() => Screen.Current.Top != null, "a page");
-            if (User.Top is DataProtectionNoticePage)
-                User.Tap(User.Find<Button>(b => b.Text == "OK"));
-            User.WaitFor(() => Application.Current.MainPage is StartPage, "the start page");
-            return activity;
-        }
-
-        /// <summary>Starts the app against a stand-in IxvoRa server and signs in with the account of its data file.</summary>
-        static IxvoRa.Server SignIn()
-        {
-            IxvoRa.Server server = IxvoRa.Server.StartNew(Path.Combine(AppContext.BaseDirectory, "accounts.json"));
-            Environment.SetEnvironmentVariable("CHECKIN_IXVORA_URL", server.BaseUrl);
-            Start();
-            Environment.SetEnvironmentVariable("CHECKIN_IXVORA_URL", null);
-            User.WaitForPage<LoginPage>();
-            User.Type(User.Find<Entry>(e => e.StyleId == "EmailEntry"), "anna.berger@example.com");
-            User.Type(User.Find<Entry>(e => e.StyleId == "PasswordEntry"), "checkin1");
-            User.Tap(User.Find<Button>(b => b.StyleId == "SignInButton"));
-            User.WaitForPage<MyEventsPage>();
-            return server;
-        }
-
-        /// <summary>Opens the side menu and picks the entry with this title.</summary>
-        static void OpenFromMenu(string title)
-        {
-            User.Run(() => ((MasterDetailPage)Application.Current.MainPage).IsPresented = true);
-            User.WaitFor(() => Screen.Current.Pages.Any(p => p is StartPageMaster), "the menu");
-            ListView menu = User.Find<ListView>(l => l.Parent is StartPageMaster);
-            User.Pick(menu, User.Rows<StartPageMenuItem>(menu).First(i => i.Title == title));
-        }
-
         static ListView OpenSettings()
         {
-            OpenFromMenu("Settings");
+            User.OpenFromMenu("Settings");
             User.WaitForPage<SettingsPage>();
             ListView list = User.Find<ListView>(l => l.Parent?.Parent is SettingsPage);
             User.WaitFor(() => list.ItemsSource.Cast<object>().Any(), "the settings rows");
@@ -440,23 +380,6 @@ namespace CheckIn.Tests
         {
             User.WaitFor(() => Screen.Current.Top is WebViewPage page
                 && Platform.GetRenderer(page.Browser) is WebViewRenderer renderer && renderer.Control.LoadedUrls.Contains(url), url);
-        }
-
-        /// <summary>What the phone prints (the share sheet prints what it got) while the action runs.</summary>
-        static string Printed(Action action)
-        {
-            var printed = new StringWriter();
-            TextWriter console = Console.Out;
-            Console.SetOut(TextWriter.Synchronized(printed));
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            return printed.ToString();
         }
     }
 }

@@ -17,35 +17,7 @@ namespace CheckIn.Tests
     {
         const string Email = "anna.berger@example.com";
 
-        /// <summary>Starts the web service on its data file and the app, past the first-launch notice.</summary>
-        static IxvoRa.Server Start(string dataFile = null, int port = 0)
-        {
-            var server = IxvoRa.Server.StartNew(dataFile ?? Path.Combine(AppContext.BaseDirectory, "accounts.json"), port);
-            Environment.SetEnvironmentVariable("CHECKIN_IXVORA_URL", server.BaseUrl);
-            User.Start();
-            if (User.Get(() => Application.Current.MainPage) is NavigationPage)
-            {
-                User.WaitForPage<DataProtectionNoticePage>();
-                User.Tap(User.Find<Button>(b => b.Text == "OK"));
-            }
-            return server;
-        }
-
-        static void SignIn(string email, string password)
-        {
-            User.WaitForPage<LoginPage>();
-            User.Type(User.Find<Entry>(e => e.Keyboard == Keyboard.Email), email);
-            User.Type(User.Find<Entry>(e => e.IsPassword), password);
-            User.Tap(User.Find<Button>());
-        }
-
         static string LastDialog => User.Get(() => Screen.Current.Dialogs.LastOrDefault());
-
-        static void OpenMenuEntry(string title)
-        {
-            var menu = User.Get(() => ((StartPage)Application.Current.MainPage).Master.FindByName<ListView>("ListView"));
-            User.Pick(menu, User.Rows<StartPageMenuItem>(menu).First(item => item.Title == title));
-        }
 
         [Fact]
         public void SigningInStoresTheAccountShowsMyEventsAndARestartOpensThem()
@@ -53,8 +25,9 @@ namespace CheckIn.Tests
             string data = AppProcess.NewDataFolder();
             AppProcess.Run(data, _ =>
             {
-                using var server = Start();
-                SignIn(Email, "checkin1");
+                using var server = User.StartWebService();
+                User.StartPastNotice();
+                User.SignIn(Email, "checkin1");
                 var page = User.WaitForPage<MyEventsPage>();
                 Assert.Equal(" | Login successful", LastDialog);
                 Assert.Equal(("Anna Berger", Email), (PersistentDataStorage.GetAccountDataRecord().Name, PersistentDataStorage.GetAccountDataRecord().Email));
@@ -62,7 +35,8 @@ namespace CheckIn.Tests
             });
             AppProcess.Run(data, _ =>
             {
-                using var server = Start();
+                using var server = User.StartWebService();
+                User.StartPastNotice();
                 var page = User.WaitForPage<MyEventsPage>();
                 User.WaitFor(() => page.ListView.ItemsSource.Cast<MyEventItem>().Select(e => e.Title).SequenceEqual(new[] { "Sommerfest 2026", "Product Launch" }), "the events after a restart");
             });
@@ -73,8 +47,9 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
-                var server = Start();
-                SignIn(Email, "wrong");
+                var server = User.StartWebService();
+                User.StartPastNotice();
+                User.SignIn(Email, "wrong");
                 User.WaitFor(() => Screen.Current.Dialogs.Count == 1, "the server's answer");
                 Assert.Equal(" | Wrong email address or password.", LastDialog);
                 Assert.Equal("", PersistentDataStorage.GetAccountDataRecord().Name);
@@ -94,8 +69,9 @@ namespace CheckIn.Tests
             {
                 string dataFile = Path.Combine(folder, "accounts.json");
                 File.Copy(Path.Combine(AppContext.BaseDirectory, "accounts.json"), dataFile);
-                var server = Start(dataFile);
-                SignIn(Email, "checkin1");
+                var server = User.StartWebService(dataFile);
+                User.StartPastNotice();
+                User.SignIn(Email, "checkin1");
                 var page = User.WaitForPage<MyEventsPage>();
                 User.WaitFor(() => page.ListView.ItemsSource.Cast<MyEventItem>().Count() == 2, "the two events");
 
@@ -134,19 +110,20 @@ namespace CheckIn.Tests
         {
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
-                using var server = Start();
+                using var server = User.StartWebService();
+                User.StartPastNotice();
                 User.WaitForPage<LoginPage>();
-                OpenMenuEntry(Language.SettingsMenuName);
+                User.OpenFromMenu(Language.SettingsMenuName);
                 User.WaitForPage<SettingsPage>();
-                OpenMenuEntry(Language.DataProtection);
+                User.OpenFromMenu(Language.DataProtection);
                 User.WaitForPage<DataProtectionPage>();
-                OpenMenuEntry(Language.Imprint);
+                User.OpenFromMenu(Language.Imprint);
                 var imprint = User.WaitForPage<WebViewPage>();
                 Assert.Equal("https://www.sample-organizer.example/imprint.ek", User.Get(() => imprint.Browser.Uri));
-                OpenMenuEntry("LOGIN");
+                User.OpenFromMenu("LOGIN");
                 User.WaitForPage<LoginPage>();
 
-                OpenMenuEntry(Language.MyEventsMenuName);
+                User.OpenFromMenu(Language.MyEventsMenuName);
                 User.WaitFor(() => Screen.Current.Dialogs.Contains(" | " + Language.MessageNoAccountAvailable), "the no-account alert");
                 User.WaitForPage<LoginPage>();
             });

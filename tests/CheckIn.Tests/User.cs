@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using Android.OS;
 using CheckIn.Droid;
 using CheckIn.Host;
+using CheckIn.Models;
+using CheckIn.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -20,6 +23,64 @@ namespace CheckIn.Tests
         static Looper Main => Looper.MainLooper;
 
         public static MainActivity Start() => AndroidHost.Start();
+
+        /// <summary>Starts the app; on a first launch the user accepts the notice. Returns once the start page shows.</summary>
+        public static MainActivity StartPastNotice()
+        {
+            MainActivity activity = Start();
+            WaitFor(() => Screen.Current?.Top != null, "a page");
+            if (Top is DataProtectionNoticePage)
+                Tap(Find<Button>(b => b.Text == "OK"));
+            WaitFor(() => Application.Current.MainPage is StartPage, "the start page");
+            return activity;
+        }
+
+        /// <summary>Starts the IxvoRa stand-in on a data file (default: its accounts.json) and points the app at it.</summary>
+        public static IxvoRa.Server StartWebService(string dataFile = null, int port = 0)
+        {
+            var server = IxvoRa.Server.StartNew(dataFile ?? Path.Combine(AppContext.BaseDirectory, "accounts.json"), port);
+            Environment.SetEnvironmentVariable("CHECKIN_IXVORA_URL", server.BaseUrl);
+            return server;
+        }
+
+        /// <summary>Signs in on the login page, by default with the first account of the web service's data file.</summary>
+        public static void SignIn(string email = "anna.berger@example.com", string password = "checkin1")
+        {
+            WaitForPage<LoginPage>();
+            Type(Find<Entry>(e => e.Keyboard == Keyboard.Email), email);
+            Type(Find<Entry>(e => e.IsPassword), password);
+            Tap(Find<Button>());
+        }
+
+        /// <summary>Opens the side menu and picks the entry with this title.</summary>
+        public static void OpenFromMenu(string title)
+        {
+            Run(() => ((MasterDetailPage)Application.Current.MainPage).IsPresented = true);
+            WaitFor(() => Screen.Current.Pages.Any(p => p is StartPageMaster), "the side menu");
+            ListView menu = Find<ListView>(l => l.Parent is StartPageMaster);
+            Pick(menu, Rows<StartPageMenuItem>(menu).First(i => i.Title == title));
+        }
+
+        /// <summary>The phone's back button.</summary>
+        public static void Back() => Run(((global::Android.App.Activity)Forms.Context).OnBackPressed);
+
+        /// <summary>What the phone printed while the action ran (the stand-ins print what they do).</summary>
+        public static string Printed(Action action)
+        {
+            TextWriter console = Console.Out;
+            var printed = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(printed));
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(console);
+                console.Write(printed);
+            }
+            return printed.ToString();
+        }
 
         /// <summary>The page the user looks at.</summary>
         public static Page Top => Main.Invoke(() => Screen.Current.Top);
