@@ -9,7 +9,7 @@ namespace CheckIn.Host
     {
         public static int Main(string[] args)
         {
-            var activity = AndroidHost.Start();
+            AndroidHost.Start();
             Looper looper = Looper.MainLooper;
 
             // Waits until the screen has not changed for a second (at most ten seconds).
@@ -17,7 +17,7 @@ namespace CheckIn.Host
             for (int stable = 0, waited = 0; stable < 10 && waited < 100 && looper.Crash == null; waited++)
             {
                 Thread.Sleep(100);
-                string now = looper.Invoke(() => activity.Screen.Describe());
+                string now = looper.Invoke(() => Xamarin.Forms.Platform.Android.Screen.Current.Describe());
                 stable = now == screen ? stable + 1 : 0;
                 screen = now;
             }

@@ -1,6 +1,6 @@
 // Stand-in for the label printer SDK's Java side (com.rendatix.ptouch.sdk: Printer, NetPrinter, PrinterStatus) and for the label printers on the network.
 //
-// Settings (environment variables, read by Install(); Install(printers, outputFolder) takes them explicitly):
+// Settings (environment variables, read by Install()):
 //   CHECKIN_PRINTERS     The printers on this machine, entries "MODEL=ADDRESS" or "MODEL=ADDRESS/ROLL" separated by ';',
 //                        e.g. "QL-810W=127.0.0.2/W62H29;QL-1110NWB=127.0.0.3".
 //                        MODEL   as the app asks for it in getNetPrinters (QL-810W); it matches PrinterInfo.Model QL_810W.
@@ -43,13 +43,8 @@ namespace LabelPrinter
         /// <summary>Installs the SDK and the printers from CHECKIN_PRINTERS and CHECKIN_PRINTER_OUT.</summary>
         public static void Install ()
         {
-            Install (Environment.GetEnvironmentVariable ("CHECKIN_PRINTERS"), Environment.GetEnvironmentVariable ("CHECKIN_PRINTER_OUT"));
-        }
-
-        /// <summary>Installs the SDK with these printers (CHECKIN_PRINTERS format) and output folder (null: the default).</summary>
-        public static void Install (string printers, string outputFolder)
-        {
-            var devices = Parse (printers);
+            var devices = Parse (Environment.GetEnvironmentVariable ("CHECKIN_PRINTERS"));
+            var outputFolder = Environment.GetEnvironmentVariable ("CHECKIN_PRINTER_OUT");
             var output = string.IsNullOrEmpty (outputFolder) ? Path.Combine (Path.GetTempPath (), "checkin-printer-out") : outputFolder;
 
             Device Reached (JvmObject printer) => devices.FirstOrDefault (d => d.Address == Text (Info (printer)?[IpAddress]));

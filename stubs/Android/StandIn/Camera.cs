@@ -11,8 +11,7 @@ namespace StandIn
     public static class Camera
     {
         static readonly object gate = new object ();
-        static string image;
-        static bool imageRead;
+        static string image = Environment.GetEnvironmentVariable ("CHECKIN_CAMERA_IMAGE");
         static CameraFrame frame;
         static bool torch;
 
@@ -25,18 +24,13 @@ namespace StandIn
         {
             get
             {
-                lock (gate) {
-                    if (!imageRead)
-                        image = Environment.GetEnvironmentVariable ("CHECKIN_CAMERA_IMAGE");
-                    imageRead = true;
+                lock (gate)
                     return image;
-                }
             }
             set
             {
                 lock (gate) {
                     image = value;
-                    imageRead = true;
                     frame = null;
                 }
             }
@@ -53,9 +47,9 @@ namespace StandIn
             if (string.IsNullOrEmpty (path) || !CameraManager.PhoneCameras ().Any (c => c.Facing == LensFacing.Back))
                 return null;
             lock (gate) {
-                if (frame != null && frame.Path == path && frame.Written == File.GetLastWriteTimeUtc (path))
-                    return frame;
                 DateTime written = File.GetLastWriteTimeUtc (path);
+                if (frame != null && frame.Path == path && frame.Written == written)
+                    return frame;
                 using var decoded = SKBitmap.Decode (path);
                 if (decoded == null)
                     return null;

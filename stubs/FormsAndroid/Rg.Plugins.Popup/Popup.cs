@@ -5,11 +5,9 @@ namespace Rg.Plugins.Popup
 {
     public static class Popup
     {
-        public static Context Context { get; private set; }
-
+        /// <summary>The popups need nothing from the activity here.</summary>
         public static void Init(Context context)
         {
-            Context = context;
         }
     }
 }

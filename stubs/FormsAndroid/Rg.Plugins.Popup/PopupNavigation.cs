@@ -24,17 +24,13 @@ namespace Rg.Plugins.Popup.Services
         public static Task PopAsync(bool animate = true)
         {
             if (popupStack.Count > 0)
-                RemovePage(popupStack[popupStack.Count - 1]);
-            return Task.CompletedTask;
-        }
-
-        internal static void RemovePage(PopupPage page)
-        {
-            if (popupStack.Remove(page))
             {
+                PopupPage page = popupStack[popupStack.Count - 1];
+                popupStack.Remove(page);
                 ((IPageController)page).SendDisappearing();
                 page.Parent = null;
             }
+            return Task.CompletedTask;
         }
     }
 }

@@ -11,14 +11,5 @@ namespace Rg.Plugins.Popup.Pages
         {
             return true;
         }
-
-        /// <summary>What the platform calls when the background is tapped.</summary>
-        public bool SendBackgroundClick()
-        {
-            bool close = OnBackgroundClicked();
-            if (close)
-                Services.PopupNavigation.RemovePage(this);
-            return close;
-        }
     }
 }

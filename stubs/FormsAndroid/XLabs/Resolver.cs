@@ -1,12 +1,11 @@
-// Stand-in for XLabs.Ioc and XLabs.Platform.Device (not served here): a plain container and the device.
+// Stand-in for XLabs.Ioc and XLabs.Platform.Device (not served here): the container the app sets up, and the device.
+// Nothing in the app resolves from it, so it keeps no registrations.
 using System;
-using System.Collections.Generic;
 
 namespace XLabs.Ioc
 {
     public interface IResolver
     {
-        T Resolve<T>() where T : class;
     }
 
     public interface IDependencyContainer
@@ -18,17 +17,9 @@ namespace XLabs.Ioc
 
     public class SimpleContainer : IDependencyContainer, IResolver
     {
-        readonly Dictionary<Type, Func<IResolver, object>> factories = new Dictionary<Type, Func<IResolver, object>>();
-
-        public IDependencyContainer Register<T>(Func<IResolver, T> func) where T : class
-        {
-            factories[typeof(T)] = func;
-            return this;
-        }
+        public IDependencyContainer Register<T>(Func<IResolver, T> func) where T : class => this;
 
         public IResolver GetResolver() => this;
-
-        public T Resolve<T>() where T : class => factories.TryGetValue(typeof(T), out var factory) ? (T)factory(this) : null;
     }
 
     public static class Resolver
@@ -43,8 +34,6 @@ namespace XLabs.Ioc
         }
 
         public static void ResetResolver() => current = null;
-
-        public static T Resolve<T>() where T : class => current.Resolve<T>();
     }
 }
 
@@ -52,13 +41,10 @@ namespace XLabs.Platform.Device
 {
     public interface IDevice
     {
-        string Name { get; }
     }
 
     public class AndroidDevice : IDevice
     {
         public static IDevice CurrentDevice { get; } = new AndroidDevice();
-
-        public string Name => "Android stand-in phone";
     }
 }

@@ -22,13 +22,6 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>The app's layout resource of the navigation bar (its Resource.Layout id).</summary>
         public static int ToolbarResource { get; set; }
 
-        public Screen Screen { get; private set; }
-
-        protected override void OnCreate(Bundle savedInstanceState)
-        {
-            base.OnCreate(savedInstanceState);
-        }
-
         /// <summary>Shows the application: its pages are on screen from the next time the main thread is idle.</summary>
         protected void LoadApplication(Application application)
         {
@@ -36,8 +29,7 @@ namespace Xamarin.Forms.Platform.Android
                 throw new InvalidOperationException("Call Forms.Init (Activity, Bundle) before LoadApplication.");
             this.application = application;
             Application.SetCurrentApplication(application);
-            Screen = new Screen(this, application);
-            Looper.MainLooper.Idle += Screen.Refresh;
+            Looper.MainLooper.Idle += new Screen(this, application).Refresh;
             if (ToolbarResource != 0)
                 InflateLayout(ToolbarResource);
         }

@@ -36,8 +36,6 @@ namespace Xamarin.Forms.Platform.Android
 
         VisualElement IVisualElementRenderer.Element => Element;
 
-        public event EventHandler<ElementChangedEventArgs<TElement>> ElementChanged;
-
         public void SetElement(TElement element)
         {
             TElement oldElement = Element;
@@ -49,7 +47,6 @@ namespace Xamarin.Forms.Platform.Android
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
         {
-            ElementChanged?.Invoke(this, e);
         }
     }
 

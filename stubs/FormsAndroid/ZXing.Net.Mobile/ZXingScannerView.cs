@@ -42,7 +42,7 @@ namespace ZXing.Net.Mobile.Forms
         public bool IsTorchOn
         {
             get => (bool)GetValue(IsTorchOnProperty);
-            private set => SetValue(IsTorchOnProperty, value);
+            set => SetValue(IsTorchOnProperty, value);
         }
 
         public void ToggleTorch()

@@ -46,8 +46,7 @@ namespace CheckIn.Droid.Classes
         {
             try
             {
-                if (ReferenceManager.customscanpage.zxing.IsTorchOn != state)
-                    ReferenceManager.customscanpage.zxing.ToggleTorch();
+                ReferenceManager.customscanpage.zxing.IsTorchOn = state;
             }
             catch (Exception)
             {

@@ -53,11 +53,8 @@ namespace Android.App
         {
         }
 
-        public bool IsFinishing { get; private set; }
-
         public virtual void Finish ()
         {
-            IsFinishing = true;
             Console.WriteLine ($"Activity: {GetType ().Name} finishes");
         }
 

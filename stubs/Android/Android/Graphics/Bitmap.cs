@@ -33,8 +33,6 @@ namespace Android.Graphics
 
         public int Height => height;
 
-        public bool IsRecycled => skBitmap == null;
-
         /// <summary>A new mutable bitmap, all pixels transparent.</summary>
         public static Bitmap CreateBitmap (int width, int height, Config config)
         {
@@ -64,10 +62,8 @@ namespace Android.Graphics
         /// <summary>Writes the bitmap encoded in the format (quality 0-100 for JPEG) to the stream.</summary>
         public bool Compress (CompressFormat format, int quality, Stream stream)
         {
-            if (IsRecycled)
-                throw new InvalidOperationException ("Can't compress a recycled bitmap");
             var skFormat = format == CompressFormat.Png ? SKEncodedImageFormat.Png : SKEncodedImageFormat.Jpeg;
-            using (var image = SKImage.FromBitmap (skBitmap))
+            using (var image = SKImage.FromBitmap (SKBitmap))
             using (var data = image.Encode (skFormat, quality)) {
                 if (data == null)
                     return false;

@@ -49,9 +49,10 @@ namespace Android.Graphics
         /// <summary>The recommended distance between baselines: descent - ascent + leading.</summary>
         public float FontSpacing => font.Spacing;
 
+        /// <summary>Fill, the only style the app uses (and the only one here).</summary>
         public void SetStyle (Style style)
         {
-            paint.Style = style == Style.Stroke ? SKPaintStyle.Stroke : style == Style.FillAndStroke ? SKPaintStyle.StrokeAndFill : SKPaintStyle.Fill;
+            paint.Style = SKPaintStyle.Fill;
         }
 
         /// <summary>Sets the typeface (null: the default) and returns it.</summary>
@@ -116,12 +117,6 @@ namespace Android.Graphics
 
             [Register ("FILL")]
             public static Style Fill => GetObject<Style> (_members.StaticFields.GetObjectValue ("FILL.Landroid/graphics/Paint$Style;").Handle, JniHandleOwnership.TransferLocalRef);
-
-            [Register ("STROKE")]
-            public static Style Stroke => GetObject<Style> (_members.StaticFields.GetObjectValue ("STROKE.Landroid/graphics/Paint$Style;").Handle, JniHandleOwnership.TransferLocalRef);
-
-            [Register ("FILL_AND_STROKE")]
-            public static Style FillAndStroke => GetObject<Style> (_members.StaticFields.GetObjectValue ("FILL_AND_STROKE.Landroid/graphics/Paint$Style;").Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 }

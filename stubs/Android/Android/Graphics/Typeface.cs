@@ -12,7 +12,7 @@ namespace Android.Graphics
     [Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
     public sealed class Typeface : Java.Lang.Object
     {
-        static readonly Dictionary<(string, TypefaceStyle), Typeface> loaded = new Dictionary<(string, TypefaceStyle), Typeface> ();
+        static readonly Dictionary<TypefaceStyle, Typeface> loaded = new Dictionary<TypefaceStyle, Typeface> ();
 
         Typeface (SKTypeface skTypeface)
         {
@@ -25,45 +25,34 @@ namespace Android.Graphics
         internal static Typeface Default => Create (null, TypefaceStyle.Normal);
 
         /// <summary>
-        /// The family in the style. As on Android, "sans-serif" is the default family and a family the phone lacks
-        /// (such as "Arial", an alias of sans-serif on Android) is the default; here the families are DejaVu's:
-        /// sans-serif DejaVuSans, serif DejaVuSerif, monospace DejaVuSansMono.
+        /// The family in the style. A family the phone lacks (such as "Arial", an alias of sans-serif on
+        /// Android) is the default, sans-serif: here DejaVuSans, the face of the style in its file.
         /// </summary>
         public static Typeface Create (string familyName, TypefaceStyle style)
         {
-            var family = familyName?.ToLowerInvariant () switch {
-                "serif" => "DejaVuSerif",
-                "monospace" => "DejaVuSansMono",
-                _ => "DejaVuSans",
-            };
             lock (loaded) {
-                if (!loaded.TryGetValue ((family, style), out var typeface))
-                    loaded [(family, style)] = typeface = new Typeface (Load (family, style));
+                if (!loaded.TryGetValue (style, out var typeface))
+                    loaded [style] = typeface = new Typeface (Load (style));
                 return typeface;
             }
         }
 
-        static SKTypeface Load (string family, TypefaceStyle style)
+        static SKTypeface Load (TypefaceStyle style)
         {
-            var italic = family == "DejaVuSerif" ? "Italic" : "Oblique";
-            var suffix = style switch {
+            var name = "DejaVuSans" + style switch {
                 TypefaceStyle.Bold => "-Bold",
-                TypefaceStyle.Italic => "-" + italic,
-                TypefaceStyle.BoldItalic => "-Bold" + italic,
+                TypefaceStyle.Italic => "-Oblique",
+                TypefaceStyle.BoldItalic => "-BoldOblique",
                 _ => "",
             };
             var files = Directory.Exists (Phone.FontsFolder)
-                ? Directory.GetFiles (Phone.FontsFolder, "*.ttf", SearchOption.AllDirectories).OrderBy (f => f, StringComparer.Ordinal).ToList ()
-                : new List<string> ();
-            var file = new[] { family + suffix, family, "DejaVuSans" }
-                .Select (name => files.FirstOrDefault (f => System.IO.Path.GetFileNameWithoutExtension (f) == name))
-                .FirstOrDefault (f => f != null) ?? files.FirstOrDefault ();
-            if (file != null)
-                return SKTypeface.FromFile (file);
-            // Skia's own default font, if it finds one; without any font no text could be drawn at all.
-            if (SKTypeface.Default.GlyphCount > 0)
-                return SKTypeface.Default;
-            throw new FileNotFoundException ($"No font files (*.ttf) in {Phone.FontsFolder} (CHECKIN_FONTS); the phone needs e.g. DejaVuSans.ttf");
+                ? Directory.GetFiles (Phone.FontsFolder, "*.ttf", SearchOption.AllDirectories)
+                : new string [0];
+            var file = files.FirstOrDefault (f => System.IO.Path.GetFileNameWithoutExtension (f) == name)
+                ?? files.FirstOrDefault (f => System.IO.Path.GetFileNameWithoutExtension (f) == "DejaVuSans");
+            if (file == null)
+                throw new FileNotFoundException ($"No {name}.ttf in {Phone.FontsFolder} (CHECKIN_FONTS): the phone draws text with the DejaVu fonts");
+            return SKTypeface.FromFile (file);
         }
     }
 }

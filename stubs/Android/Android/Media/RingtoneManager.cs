@@ -7,17 +7,10 @@ namespace Android.Media
     [Register ("android/media/RingtoneManager", DoNotGenerateAcw = true)]
     public class RingtoneManager : Java.Lang.Object
     {
-        /// <summary>The Settings.System Uri of the default sound of the type, as Android's.</summary>
+        /// <summary>The Settings.System Uri of the default sound of the type, as Android's (the app asks for Notification).</summary>
         public static Android.Net.Uri GetDefaultUri (RingtoneType type)
         {
-            switch (type) {
-            case RingtoneType.Notification:
-                return Android.Net.Uri.Parse ("content://settings/system/notification_sound");
-            case RingtoneType.Alarm:
-                return Android.Net.Uri.Parse ("content://settings/system/alarm_alert");
-            default:
-                return Android.Net.Uri.Parse ("content://settings/system/ringtone");
-            }
+            return Android.Net.Uri.Parse ("content://settings/system/" + (type == RingtoneType.Notification ? "notification_sound" : "ringtone"));
         }
 
         public static Ringtone GetRingtone (Context context, Android.Net.Uri uri)

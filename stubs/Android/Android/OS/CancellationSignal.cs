@@ -8,11 +8,7 @@ namespace Android.OS
     {
         public CancellationSignal () { }
 
-        public bool IsCanceled { get; private set; }
-
-        public void Cancel ()
-        {
-            IsCanceled = true;
-        }
+        /// <summary>Nothing cancels here: the stand-in system never does.</summary>
+        public bool IsCanceled => false;
     }
 }

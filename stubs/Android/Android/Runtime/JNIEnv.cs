@@ -45,39 +45,18 @@ namespace Android.Runtime
             return (Array) JavaVM.FromJava (JavaVM.ToObject (array), elementType.MakeArrayType ());
         }
 
-        public static IntPtr NewArray (byte[] array)
-        {
-            return NewArray<byte> (array);
-        }
-
-        public static IntPtr NewArray (int[] array)
-        {
-            return NewArray<int> (array);
-        }
-
-        public static IntPtr NewArray (string[] array)
-        {
-            return NewArray<string> (array);
-        }
-
         public static IntPtr NewArray<T> (T[] array)
         {
             return ((JvmObject) JavaVM.ToJava (array))?.Handle ?? IntPtr.Zero;
         }
 
-        public static void CopyArray (IntPtr source, byte[] destination) => CopyFromJava (source, destination);
-        public static void CopyArray (IntPtr source, int[] destination) => CopyFromJava (source, destination);
-        public static void CopyArray (IntPtr source, string[] destination) => CopyFromJava (source, destination);
-        public static void CopyArray (byte[] source, IntPtr destination) => CopyToJava (source, destination);
-        public static void CopyArray (string[] source, IntPtr destination) => CopyToJava (source, destination);
-
-        static void CopyFromJava (IntPtr source, Array destination)
+        public static void CopyArray<T> (IntPtr source, T[] destination)
         {
             var values = GetArray (source, JniHandleOwnership.DoNotTransfer, destination.GetType ().GetElementType ());
             Array.Copy (values, destination, Math.Min (values.Length, destination.Length));
         }
 
-        static void CopyToJava (Array source, IntPtr destination)
+        public static void CopyArray<T> (T[] source, IntPtr destination)
         {
             var values = (Array) JavaVM.ToObject (destination).Value;
             for (int i = 0; i < Math.Min (source.Length, values.Length); i++)

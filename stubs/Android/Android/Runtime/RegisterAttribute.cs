@@ -12,16 +12,13 @@ namespace Android.Runtime
             Name = name;
         }
 
+        /// <summary>A method's Java name and signature and its connector; the stand-in VM routes calls by id and reads neither.</summary>
         public RegisterAttribute (string name, string signature, string connector)
             : this (name)
         {
-            Signature = signature;
-            Connector = connector;
         }
 
         public string Name { get; }
-        public string Signature { get; }
-        public string Connector { get; }
         public bool DoNotGenerateAcw { get; set; }
     }
 }

@@ -24,8 +24,6 @@ namespace Android.Webkit
         /// <summary>The URL of the current page (the one last loaded); null before any.</summary>
         public string Url { get; private set; }
 
-        public WebViewClient WebViewClient => client;
-
         /// <summary>Host: every URL this view has loaded, in order.</summary>
         public IReadOnlyList<string> LoadedUrls {
             get {

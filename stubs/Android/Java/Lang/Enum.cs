@@ -16,10 +16,5 @@ namespace Java.Lang
         {
             return _members.InstanceMethods.InvokeVirtualInt32Method ("ordinal.()I", this, null);
         }
-
-        public unsafe string Name ()
-        {
-            return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-        }
     }
 }
