@@ -45,7 +45,7 @@ namespace CheckIn.Tests
                 User.WaitForPage<LoginPage>();
                 User.OpenFromMenu(Language.SettingsMenuName);
                 User.WaitForPage<SettingsPage>();
-                User.WaitFor(() => SettingRows().Any(i => i.Text == Language.Printer + ": Rendatix QL-820NWB"), "the chosen printer in the settings");
+                User.WaitFor(() => User.Rows<SettingsItem>(User.Find<ListView>(l => l.Parent?.Parent is SettingsPage)).Any(i => i.Text == Language.Printer + ": Rendatix QL-820NWB"), "the chosen printer in the settings");
                 Assert.Equal("127.0.0.3", User.Get(() => Classes.GlobalSettings.PrinterUrl));
             });
         }
@@ -65,7 +65,7 @@ namespace CheckIn.Tests
                 User.SignIn();
                 User.WaitForPage<MyEventsPage>();
 
-                OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max%20Mustermann&companyname=Muster%20GmbH");
+                User.WebView(User.OpenEvent(e => true)).FollowLink("https://ekcheckinapp/?command=print&printvalue=Max%20Mustermann&companyname=Muster%20GmbH");
                 User.WaitForPage<PrintPreviewPage>();
                 Assert.Equal("Max Mustermann", User.Find<Entry>(e => e.Placeholder == "Name").Text);
                 Assert.Equal("Muster GmbH", User.Find<Entry>(e => e.Placeholder == "Companyname").Text);
@@ -91,13 +91,13 @@ namespace CheckIn.Tests
                 User.StartPastNotice();
                 User.SignIn();
                 User.WaitForPage<MyEventsPage>();
-                OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
+                User.WebView(User.OpenEvent(e => true)).FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
                 User.WaitFor(() => Screen.Current.Dialogs.Contains(Language.PrinterError + " | " + Language.NoPrinterAvailable), "the no-printer alert");
 
                 User.OpenFromMenu(Language.SettingsMenuName);
                 ChoosePrinter("127.0.0.2");
                 User.OpenFromMenu(Language.MyEventsMenuName);
-                OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
+                User.WebView(User.OpenEvent(e => true)).FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
                 User.WaitForPage<PrintPreviewPage>();
                 User.WaitFor(() => Screen.Current.Dialogs.Contains(Language.PrinterError + " | ERROR_WRONG_LABEL"), "the printer's error");
                 Assert.False(Directory.Exists(Path.Combine(folder, "out")));
@@ -108,7 +108,7 @@ namespace CheckIn.Tests
                 using var server = User.StartWebService();
                 Printers("", folder);
                 User.Start();
-                OpenEventPage().FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
+                User.WebView(User.OpenEvent(e => true)).FollowLink("https://ekcheckinapp/?command=print&printvalue=Max&companyname=");
                 User.WaitForPage<PrintPreviewPage>();
                 Assert.Empty(User.Get(() => Screen.Current.Dialogs));
                 Assert.False(Directory.Exists(Path.Combine(folder, "out")));
@@ -163,24 +163,12 @@ namespace CheckIn.Tests
             Environment.SetEnvironmentVariable("CHECKIN_PRINTER_OUT", Path.Combine(folder, "out"));
         }
 
-        /// <summary>Opens the first event of My events and returns its web view.</summary>
-        static Android.Webkit.WebView OpenEventPage()
-        {
-            var events = User.WaitForPage<MyEventsPage>().ListView;
-            User.WaitFor(() => events.ItemsSource.Cast<MyEventItem>().Any(), "the events");
-            User.Pick(events, User.Rows<MyEventItem>(events).First());
-            var page = User.WaitForPage<WebViewPage>();
-            User.WaitFor(() => Platform.GetRenderer(page.Browser) != null, "the web view");
-            return User.Get(() => ((CustomWebViewRenderer)Platform.GetRenderer(page.Browser)).Control);
-        }
-
-        static List<SettingsItem> SettingRows() => User.Rows<SettingsItem>(User.Find<ListView>(l => l.BindingContext is ViewModels.SettingsViewModel));
-
         static void TapSetting(string linkToPage)
         {
             User.WaitForPage<SettingsPage>();
-            User.WaitFor(() => SettingRows().Any(i => i.LinkToPage == linkToPage), linkToPage);
-            User.Pick(User.Find<ListView>(l => l.BindingContext is ViewModels.SettingsViewModel), SettingRows().First(i => i.LinkToPage == linkToPage));
+            ListView list = User.Find<ListView>(l => l.Parent?.Parent is SettingsPage);
+            User.WaitFor(() => User.Rows<SettingsItem>(list).Any(i => i.LinkToPage == linkToPage), linkToPage);
+            User.Pick(list, User.Row(list, linkToPage));
         }
 
         static void ChoosePrinter(string address)
@@ -205,7 +193,7 @@ namespace CheckIn.Tests
             TapSetting("SetLogo");
             User.WaitFor(() => activity.StartedIntent != null, "the photo picker");
             activity.DeliverPickedFile(file);
-            User.WaitFor(() => SettingRows().Any(i => i.Id == "LogoManager" && i.IsButtonVisible), "the logo in the settings");
+            User.WaitFor(() => User.Rows<SettingsItem>(User.Find<ListView>(l => l.Parent?.Parent is SettingsPage)).Any(i => i.Id == "LogoManager" && i.IsButtonVisible), "the logo in the settings");
         }
 
         static string Label(string folder, int number, string extension) => Path.Combine(folder, "out", $"label-{number:D4}.{extension}");

@@ -207,22 +207,12 @@ namespace CheckIn.Tests
                 var events = User.WaitForPage<MyEventsPage>();
                 if (switches.Length > 0)
                 {
-                    User.OpenFromMenu(Language.SettingsMenuName);
-                    User.WaitForPage<SettingsPage>();
-                    var settings = User.Find<ListView>(l => l.Parent?.Parent is SettingsPage);
-                    User.WaitFor(() => settings.ItemsSource.Cast<object>().Any(), "the settings");
+                    var settings = User.OpenSettings();
                     foreach (var (id, on) in switches)
-                        User.Run(() =>
-                        {
-                            int row = settings.ItemsSource.Cast<SettingsItem>().ToList().FindIndex(i => i.Id == id);
-                            var cell = (ViewCell)((ITemplatedItemsView<Cell>)settings).TemplatedItems[row];
-                            ((Layout<View>)((Layout<View>)cell.View).Children[0]).Children.OfType<ExtendedSwitch>().Single().IsToggled = on;
-                        });
+                        User.Toggle(User.InRow<ExtendedSwitch>(settings, id), on);
                     User.OpenFromMenu(Language.MyEventsMenuName);
-                    events = User.WaitForPage<MyEventsPage>();
                 }
-                User.WaitFor(() => events.ListView.ItemsSource.Cast<object>().Any(), "the events");
-                User.Pick(events.ListView, User.Rows<MyEventItem>(events.ListView).First(e => e.QrCodeScanSupported));
+                User.OpenEvent(e => e.QrCodeScanSupported);
             }
             User.WaitFor(() => Screen.Current.Top is WebViewPage page && page.ToolbarItems.Any(i => i.Text == "Scan"), "the Scan button");
             User.Tap(User.ToolbarItem("Scan"));

@@ -27,16 +27,16 @@ namespace CheckIn.Tests
             AppProcess.Run(data, _ =>
             {
                 User.StartPastNotice();
-                ListView list = OpenSettings();
+                ListView list = User.OpenSettings();
                 Assert.Equal(new[] { "LoginPage", "LanguagePage", "AboutIxvoRa", "RecommendPage", "OverThisProgramPage", "ChoosePrinter", "SetLogo", "SetLabelFormat", "SetFont", "SetWrapMode", "TestPrint", "Help" },
                     User.Rows<SettingsItem>(list).Select(r => r.LinkToPage).Where(link => link != ""));
                 Assert.Equal(new[] { "No account signed in", "Logo : No logo chosen", "Label : 29x90", "Font size: Big", "The text is too long.: Normal" },
-                    new[] { "LoginPage", "SetLogo", "SetLabelFormat", "SetFont", "SetWrapMode" }.Select(link => Row(list, link).Text));
-                Assert.Equal(new[] { true, true, false, false, false }, Switches.Select(id => Row(list, id).Toggled));
+                    new[] { "LoginPage", "SetLogo", "SetLabelFormat", "SetFont", "SetWrapMode" }.Select(link => User.Row(list, link).Text));
+                Assert.Equal(new[] { true, true, false, false, false }, Switches.Select(id => User.Row(list, id).Toggled));
 
                 foreach (string id in Switches)
                 {
-                    ExtendedSwitch toggle = InRow<ExtendedSwitch>(list, id);
+                    ExtendedSwitch toggle = User.InRow<ExtendedSwitch>(list, id);
                     User.Toggle(toggle, !User.Get(() => toggle.IsToggled));
                 }
                 Assert.Equal((false, false, true, true, true), (GlobalSettings.isSoundAllowed, GlobalSettings.isVibrationAllowed,
@@ -45,8 +45,8 @@ namespace CheckIn.Tests
             AppProcess.Run(data, _ =>
             {
                 User.StartPastNotice();
-                ListView list = OpenSettings();
-                Assert.Equal(new[] { false, false, true, true, true }, Switches.Select(id => Row(list, id).Toggled));
+                ListView list = User.OpenSettings();
+                Assert.Equal(new[] { false, false, true, true, true }, Switches.Select(id => User.Row(list, id).Toggled));
             });
         }
 
@@ -57,7 +57,7 @@ namespace CheckIn.Tests
             AppProcess.Run(data, _ =>
             {
                 User.StartPastNotice();
-                ListView list = OpenSettings();
+                ListView list = User.OpenSettings();
                 Choose(list, "SetLabelFormat", "38x90", "Label : 38x90");
                 Choose(list, "SetFont", "Small", "Font size: Small");
                 Choose(list, "SetWrapMode", "No wrap, text is made smaller", "The text is too long.: No wrap, text is made smaller");
@@ -72,9 +72,9 @@ namespace CheckIn.Tests
             AppProcess.Run(data, _ =>
             {
                 User.StartPastNotice();
-                ListView list = OpenSettings();
+                ListView list = User.OpenSettings();
                 Assert.Equal(new[] { "Label : 38x90", "Font size: Small", "The text is too long.: No wrap, text is made smaller" },
-                    new[] { "SetLabelFormat", "SetFont", "SetWrapMode" }.Select(link => Row(list, link).Text));
+                    new[] { "SetLabelFormat", "SetFont", "SetWrapMode" }.Select(link => User.Row(list, link).Text));
             });
         }
 
@@ -84,7 +84,7 @@ namespace CheckIn.Tests
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
                 User.StartPastNotice();
-                ListView list = OpenSettings();
+                ListView list = User.OpenSettings();
                 Choose(list, "SetFont", "Very big", "Font size: Very big");
                 User.WaitFor(() => Screen.Current.Dialogs.Contains("Wrap mode switched off | At this font size the text is not wrapped."), "the notice");
                 Assert.Equal((36f, "nowrap"), (GlobalSettings.FontSize, GlobalSettings.WrapMode));
@@ -102,26 +102,26 @@ namespace CheckIn.Tests
             AppProcess.Run(data, _ =>
             {
                 MainActivity activity = User.StartPastNotice();
-                ListView list = OpenSettings();
+                ListView list = User.OpenSettings();
                 Assert.DoesNotContain(User.Rows<SettingsItem>(list), r => r.LinkToPage == "SetLogoPosition");
                 Tap(list, "SetLogo");
                 User.WaitFor(() => activity.StartedIntent != null, "the photo picker");
                 Assert.Equal(MainActivity.PickImageId, activity.StartedRequestCode);
                 activity.DeliverPickedFile(Path.Combine(AppContext.BaseDirectory, "res", "drawable", "eklogo.png"));
-                User.WaitFor(() => Row(list, "LogoManager").IsButtonVisible, "the logo shown in its row");
+                User.WaitFor(() => User.Row(list, "LogoManager").IsButtonVisible, "the logo shown in its row");
 
                 Choose(list, "SetLogoPosition", "Logo top right", "Logo Position: Logo top right");
             });
             AppProcess.Run(data, _ =>
             {
                 User.StartPastNotice();
-                ListView list = OpenSettings();
+                ListView list = User.OpenSettings();
                 Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, GlobalSettings.Logo.ImageRAW.Take(4));
-                Assert.Equal(("Logo Position: Logo top right", "TopRight"), (Row(list, "SetLogoPosition").Text, GlobalSettings.Logo.PositionValue));
+                Assert.Equal(("Logo Position: Logo top right", "TopRight"), (User.Row(list, "SetLogoPosition").Text, GlobalSettings.Logo.PositionValue));
 
                 // A set logo's row asks to remove it; the user accepts.
                 Tap(list, "SetLogo");
-                User.WaitFor(() => Row(list, "LogoManager").Text == "Logo : No logo chosen", "the logo removed");
+                User.WaitFor(() => User.Row(list, "LogoManager").Text == "Logo : No logo chosen", "the logo removed");
                 Assert.Contains("Delete logo | Do you want to remove the logo?", User.Get(() => Screen.Current.Dialogs));
                 Assert.DoesNotContain(User.Rows<SettingsItem>(list), r => r.LinkToPage == "SetLogoPosition");
                 Assert.Null(GlobalSettings.Logo.ImageRAW);
@@ -134,7 +134,7 @@ namespace CheckIn.Tests
             AppProcess.Run(AppProcess.NewDataFolder(), data =>
             {
                 MainActivity activity = User.StartPastNotice();
-                ListView list = OpenSettings();
+                ListView list = User.OpenSettings();
                 Tap(list, "SetLogo");
                 User.WaitFor(() => activity.StartedIntent != null, "the photo picker");
                 activity.DeliverActivityResult(Result.Canceled, null);
@@ -147,7 +147,7 @@ namespace CheckIn.Tests
                 activity.DeliverPickedFile(notes);
                 User.WaitFor(() => GlobalSettings.Logo.ImageRAW != null, "the pick handled");
                 Assert.Empty(GlobalSettings.Logo.ImageRAW);
-                Assert.False(Row(list, "LogoManager").IsButtonVisible);
+                Assert.False(User.Row(list, "LogoManager").IsButtonVisible);
             });
         }
 
@@ -160,17 +160,17 @@ namespace CheckIn.Tests
                 User.StartPastNotice();
                 User.SignIn();
                 User.WaitForPage<MyEventsPage>();
-                ListView list = OpenSettings();
-                Assert.Equal(("Anna Berger", true), (Row(list, "AccountManager").Text, Row(list, "AccountManager").IsButtonVisible));
+                ListView list = User.OpenSettings();
+                Assert.Equal(("Anna Berger", true), (User.Row(list, "AccountManager").Text, User.Row(list, "AccountManager").IsButtonVisible));
 
-                ExtendedImageButton signOut = InRow<ExtendedImageButton>(list, "AccountManager");
+                ExtendedImageButton signOut = User.InRow<ExtendedImageButton>(list, "AccountManager");
                 User.WillAnswer("Abbrechen");
                 User.Run(() => ((IButtonController)signOut).SendPressed());
                 User.WaitFor(() => Screen.Current.Dialogs.Count == 2, "the question");
                 Assert.Equal("Anna Berger", User.Get(() => PersistentDataStorage.GetAccountDataRecord().Name));
 
                 User.Run(() => ((IButtonController)signOut).SendPressed());
-                User.WaitFor(() => Row(list, "AccountManager").Text == "No account signed in", "the account row emptied");
+                User.WaitFor(() => User.Row(list, "AccountManager").Text == "No account signed in", "the account row emptied");
                 Assert.Equal("", PersistentDataStorage.GetAccountDataRecord().Name);
 
                 Tap(list, "LoginPage");
@@ -184,7 +184,7 @@ namespace CheckIn.Tests
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
                 MainActivity activity = User.StartPastNotice();
-                ListView list = OpenSettings();
+                ListView list = User.OpenSettings();
                 Tap(list, "LanguagePage");
                 User.WaitForPage<LanguagePage>();
                 Back(activity);
@@ -210,14 +210,14 @@ namespace CheckIn.Tests
             AppProcess.Run(data, _ =>
             {
                 User.StartPastNotice();
-                Tap(OpenSettings(), "LanguagePage");
+                Tap(User.OpenSettings(), "LanguagePage");
                 ListView languages = OpenLanguages();
                 Assert.Equal(new[] { "Deutsch", "English" }, User.Rows<LanguageItem>(languages).Select(l => l.Text));
 
                 User.Pick(languages, User.Rows<LanguageItem>(languages)[0]);
                 User.WaitFor(() => User.Top is SettingsPage page && page.Title == "Einstellungen", "the settings in German");
                 ListView list = User.Find<ListView>(l => l.Parent?.Parent is SettingsPage);
-                Assert.Equal(("Sprache ändern", "Schriftgröße: Groß"), (Row(list, "LanguagePage").Text, Row(list, "SetFont").Text));
+                Assert.Equal(("Sprache ändern", "Schriftgröße: Groß"), (User.Row(list, "LanguagePage").Text, User.Row(list, "SetFont").Text));
             });
             AppProcess.Run(data, _ =>
             {
@@ -235,7 +235,7 @@ namespace CheckIn.Tests
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
                 User.StartPastNotice();
-                Tap(OpenSettings(), "LanguagePage");
+                Tap(User.OpenSettings(), "LanguagePage");
                 ListView languages = OpenLanguages();
                 User.Pick(languages, User.Rows<LanguageItem>(languages)[1]);
                 User.WaitFor(() => languages.SelectedItem == null, "the pick handled");
@@ -309,7 +309,7 @@ namespace CheckIn.Tests
             AppProcess.Run(AppProcess.NewDataFolder(), _ =>
             {
                 MainActivity activity = User.StartPastNotice();
-                Tap(OpenSettings(), "OverThisProgramPage");
+                Tap(User.OpenSettings(), "OverThisProgramPage");
                 User.WaitForPage<AboutThisProgramPage>();
                 Assert.Equal(("IxvoRa CheckIn", "1.0"), User.Get(() => (User.Find<Label>(l => l.StyleId == "IxvoRaAppName").Text, User.Find<Label>(l => l.StyleId == "IxvoRaAppVersion").Text)));
 
@@ -330,15 +330,6 @@ namespace CheckIn.Tests
             });
         }
 
-        static ListView OpenSettings()
-        {
-            User.OpenFromMenu("Settings");
-            User.WaitForPage<SettingsPage>();
-            ListView list = User.Find<ListView>(l => l.Parent?.Parent is SettingsPage);
-            User.WaitFor(() => list.ItemsSource.Cast<object>().Any(), "the settings rows");
-            return list;
-        }
-
         static ListView OpenLanguages()
         {
             User.WaitForPage<LanguagePage>();
@@ -347,25 +338,15 @@ namespace CheckIn.Tests
             return languages;
         }
 
-        /// <summary>The settings row with this switch or button id, or this LinkToPage.</summary>
-        static SettingsItem Row(ListView list, string key) => User.Rows<SettingsItem>(list).First(r => r.Id == key || r.LinkToPage == key);
-
-        static void Tap(ListView list, string key) => User.Pick(list, Row(list, key));
+        static void Tap(ListView list, string key) => User.Pick(list, User.Row(list, key));
 
         /// <summary>Taps the row, answers its action sheet and waits until the row shows the choice.</summary>
         static void Choose(ListView list, string key, string answer, string rowText)
         {
             User.WillAnswer(answer);
             Tap(list, key);
-            User.WaitFor(() => Row(list, key).Text == rowText, rowText);
+            User.WaitFor(() => User.Row(list, key).Text == rowText, rowText);
         }
-
-        /// <summary>The T of the row's cell, made and bound as the list makes it when the row comes on screen.</summary>
-        static T InRow<T>(ListView list, string key) where T : View => User.Get(() =>
-        {
-            var cell = (ViewCell)list.TemplatedItems[User.Rows<SettingsItem>(list).IndexOf(Row(list, key))];
-            return ((StackLayout)cell.View).Children.OfType<Grid>().Single().Children.OfType<T>().Single();
-        });
 
         /// <summary>The phone's back button; then waits until the page below is shown.</summary>
         static void Back(MainActivity activity)
@@ -378,8 +359,7 @@ namespace CheckIn.Tests
         /// <summary>Waits for a web page on top whose web view has loaded the URL.</summary>
         static void WaitForWebPage(string url)
         {
-            User.WaitFor(() => Screen.Current.Top is WebViewPage page
-                && Platform.GetRenderer(page.Browser) is WebViewRenderer renderer && renderer.Control.LoadedUrls.Contains(url), url);
+            User.WaitFor(() => Screen.Current.Top is WebViewPage page && User.WebView(page).LoadedUrls.Contains(url), url);
         }
     }
 }

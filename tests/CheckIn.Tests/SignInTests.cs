@@ -90,17 +90,15 @@ namespace CheckIn.Tests
                 User.WaitFor(() => page.ListView.ItemsSource.Cast<MyEventItem>().Count() == 3, "the third event after pulling down");
 
                 var summerParty = User.Rows<MyEventItem>(page.ListView).First(e => e.QrCodeScanSupported);
-                User.Pick(page.ListView, summerParty);
-                var eventPage = User.WaitForPage<WebViewPage>();
-                var web = (CustomWebViewRenderer)User.Get(() => Platform.GetRenderer(eventPage.Browser));
-                User.WaitFor(() => web.Control.LoadedUrls.Contains(summerParty.EntryURL), "the event's page loaded");
+                var eventPage = User.OpenEvent(e => e == summerParty);
+                User.WaitFor(() => User.WebView(eventPage).LoadedUrls.Contains(summerParty.EntryURL), "the event's page loaded");
                 Assert.Equal(new[] { "Scan" }, User.Get(() => eventPage.ToolbarItems.Select(i => i.Text).ToArray()));
 
                 User.Run(() => eventPage.Navigation.PopAsync());
                 User.WaitForPage<MyEventsPage>();
-                User.Pick(page.ListView, User.Rows<MyEventItem>(page.ListView).First(e => !e.QrCodeScanSupported));
-                User.WaitFor(() => Screen.Current.Top is WebViewPage other && other != eventPage, "the other event's page");
-                Assert.Empty(User.Get(() => Screen.Current.Top.ToolbarItems));
+                var otherPage = User.OpenEvent(e => !e.QrCodeScanSupported);
+                Assert.NotSame(eventPage, otherPage);
+                Assert.Empty(User.Get(() => otherPage.ToolbarItems));
                 server.Stop();
             });
         }

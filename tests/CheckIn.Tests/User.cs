@@ -7,6 +7,7 @@ using Android.OS;
 using CheckIn.Droid;
 using CheckIn.Host;
 using CheckIn.Models;
+using CheckIn.Services;
 using CheckIn.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
@@ -59,6 +60,42 @@ namespace CheckIn.Tests
             WaitFor(() => Screen.Current.Pages.Any(p => p is StartPageMaster), "the side menu");
             ListView menu = Find<ListView>(l => l.Parent is StartPageMaster);
             Pick(menu, Rows<StartPageMenuItem>(menu).First(i => i.Title == title));
+        }
+
+        /// <summary>Opens Settings from the side menu and gives its list once it shows its rows.</summary>
+        public static ListView OpenSettings()
+        {
+            OpenFromMenu(Language.SettingsMenuName);
+            WaitForPage<SettingsPage>();
+            ListView list = Find<ListView>(l => l.Parent?.Parent is SettingsPage);
+            WaitFor(() => list.ItemsSource.Cast<object>().Any(), "the settings rows");
+            return list;
+        }
+
+        /// <summary>The settings row with this switch or button id, or this LinkToPage.</summary>
+        public static SettingsItem Row(ListView list, string key) => Rows<SettingsItem>(list).First(r => r.Id == key || r.LinkToPage == key);
+
+        /// <summary>The T of the settings row's cell, made and bound as the list makes it when the row comes on screen.</summary>
+        public static T InRow<T>(ListView list, string key) where T : View => Get(() =>
+        {
+            var cell = (ViewCell)list.TemplatedItems[Rows<SettingsItem>(list).IndexOf(Row(list, key))];
+            return ((StackLayout)cell.View).Children.OfType<Grid>().Single().Children.OfType<T>().Single();
+        });
+
+        /// <summary>Picks the first event of My events that matches and gives its page once it is shown.</summary>
+        public static WebViewPage OpenEvent(Func<MyEventItem, bool> which)
+        {
+            var events = WaitForPage<MyEventsPage>().ListView;
+            WaitFor(() => events.ItemsSource.Cast<MyEventItem>().Any(which), "the event");
+            Pick(events, Rows<MyEventItem>(events).First(which));
+            return WaitForPage<WebViewPage>();
+        }
+
+        /// <summary>The Android web view showing the page's browser, once its renderer is made.</summary>
+        public static global::Android.Webkit.WebView WebView(WebViewPage page)
+        {
+            WaitFor(() => Platform.GetRenderer(page.Browser) != null, "the web view");
+            return Get(() => ((WebViewRenderer)Platform.GetRenderer(page.Browser)).Control);
         }
 
         /// <summary>The phone's back button.</summary>
