@@ -9,9 +9,6 @@ namespace Android.Content
         public const string ActionGetContent = "android.intent.action.GET_CONTENT";
         public const string ActionChooser = "android.intent.action.CHOOSER";
 
-        Intent target;
-        string title;
-
         public Intent ()
         {
         }
@@ -45,16 +42,10 @@ namespace Android.Content
             return this;
         }
 
-        /// <summary>An ACTION_CHOOSER intent that lets the user pick the app for the target intent.</summary>
+        /// <summary>An ACTION_CHOOSER intent that lets the user pick the app for the target intent (here the host plays it).</summary>
         public static Intent CreateChooser (Intent target, string title)
         {
-            return new Intent { Action = ActionChooser, target = target, title = title };
-        }
-
-        public override string ToString ()
-        {
-            var what = target != null ? $" ({title}: {target})" : "";
-            return $"Intent {{ act={Action}{(Type != null ? " typ=" + Type : "")}{(Data != null ? " dat=" + Data : "")} }}{what}";
+            return new Intent { Action = ActionChooser };
         }
     }
 }

@@ -8,16 +8,13 @@ namespace AndroidX.AppCompat.App
     [Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
     public class AppCompatActivity : Activity
     {
-        Toolbar supportActionBar;
-
         public AppCompatActivity ()
         {
         }
 
-        /// <summary>Makes the toolbar the activity's action bar.</summary>
+        /// <summary>Makes the toolbar the activity's action bar (nothing is drawn here).</summary>
         public void SetSupportActionBar (Toolbar toolbar)
         {
-            supportActionBar = toolbar;
         }
     }
 }
