@@ -133,14 +133,18 @@ namespace CheckIn.Tests
 
                 string printed = User.Printed(() =>
                 {
-                    User.Run(() => ButtonManager.SetFlashlight(true));
-                    User.Run(() => ButtonManager.SetFlashlight(true));
+                    User.Tap(User.ToolbarItem("Flashlight (on/off)"));
+                    Assert.True(User.Get(() => scanner.zxing.IsTorchOn));
+                    User.Tap(User.ToolbarItem("Flashlight (on/off)"));
+                    Assert.False(User.Get(() => scanner.zxing.IsTorchOn));
+                    User.Tap(User.ToolbarItem("Flashlight (on/off)"));
                     Assert.True(User.Get(() => scanner.zxing.IsTorchOn));
                     User.Tap(scanner.history_button);
                     User.WaitForPage<HistoryPage>();
                 });
                 Assert.False(User.Get(() => scanner.zxing.IsTorchOn));
-                Assert.Contains("Camera: torch on" + Environment.NewLine + "Camera: torch off", printed);
+                string on = "Camera: torch on" + Environment.NewLine, off = "Camera: torch off" + Environment.NewLine;
+                Assert.Contains(on + off + on + off, printed);
             });
         }
 

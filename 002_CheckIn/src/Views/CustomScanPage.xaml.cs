@@ -26,6 +26,10 @@ namespace CheckIn.Views
             // Registers this instance globally. Each new page replaces the previous reference.
             ReferenceManager.customscanpage = this;
             Init();
+            ToolbarItems.Add(new ToolbarItem(Services.Language.OverlayFlashlightDescription, null, () =>
+            {
+                ButtonManager.SetFlashlight(!zxing.IsTorchOn);
+            }));
         }
 
         public void OnSoftBackButtonPressed()
