@@ -58,9 +58,11 @@ namespace CheckIn.Droid.Classes
             }
             catch (FileNotFoundException ex)
             {
+                callback.OnWriteFailed(ex.Message);
             }
             catch (System.Exception ex)
             {
+                callback.OnWriteFailed(ex.Message);
             }
             finally
             {
