@@ -51,6 +51,22 @@ namespace CheckIn.Tests
         }
 
         [Fact]
+        public void TwoPrintersOfOneModelAreListedOnce()
+        {
+            AppProcess.Run(AppProcess.NewDataFolder(), folder =>
+            {
+                Printers("QL-810W=127.0.0.2;QL-810W=127.0.0.5", folder);
+                User.StartPastNotice();
+                User.OpenFromMenu(Language.SettingsMenuName);
+                TapSetting("ChoosePrinter");
+                User.WaitForPage<AndroidRendatixPrinterPage>();
+                var list = User.Find<ListView>();
+                User.WaitFor(() => list.ItemsSource.Cast<AndroidRendatixPrinterItem>().Any(), "the printer");
+                Assert.Equal("Rendatix QL-810W", User.Rows<AndroidRendatixPrinterItem>(list).Single().PrinterName);
+            });
+        }
+
+        [Fact]
         public void APrintLinkOfTheEventPagePrintsTheBadgeAndOpensThePreview()
         {
             AppProcess.Run(AppProcess.NewDataFolder(), folder =>

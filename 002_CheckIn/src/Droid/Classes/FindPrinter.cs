@@ -39,7 +39,7 @@ namespace CheckIn.Droid.Classes
                     var NetPrinterList = printsdk.GetNetPrinters(PrinterList);
                     foreach (var printer in NetPrinterList)
                     {
-                        Printers.Add(printer.ModelName, printer.IpAddress);
+                        Printers[printer.ModelName] = printer.IpAddress;
                     }
 
                     if (DeviceInfo.DeviceType == DeviceType.Virtual)
@@ -48,7 +48,7 @@ namespace CheckIn.Droid.Classes
                         var emulatorPrinter1 = new NetPrinter();
                         emulatorPrinter1.IpAddress = "192.168.0.171";
                         emulatorPrinter1.ModelName = "Rendatix-QL-810W";
-                        Printers.Add(emulatorPrinter1.ModelName, emulatorPrinter1.IpAddress);
+                        Printers[emulatorPrinter1.ModelName] = emulatorPrinter1.IpAddress;
                     }
                     
                     // Set must be the last step so the dictionary is complete when returned.
