@@ -92,6 +92,14 @@ namespace CheckIn.Tests
                 List<int> rows = InkRows(Label(folder, 1, "jpg"), 190);
                 Assert.Equal(2, rows.Count);
                 Assert.InRange(rows[0] / (double)rows[1], 0.95 * Width("Max") / Width("Mustermann"), 1.05 * Width("Max") / Width("Mustermann"));
+
+                // With the company row printed too, two rows of the name no longer fit beside the logo: the name shrinks onto one row.
+                ExtendedSwitch company = User.InRow<ExtendedSwitch>(User.OpenSettings(), "switch_isCompanyNamePrinted");
+                User.Toggle(company, true);
+                User.OpenFromMenu(Language.MyEventsMenuName);
+                User.WebView(User.OpenEvent(e => true)).FollowLink("https://ekcheckinapp/?command=print&printvalue=Max%20Mustermann&companyname=Muster%20GmbH");
+                User.WaitFor(() => File.Exists(Label(folder, 2, "txt")), "the label with the company row");
+                Assert.Equal(2, InkRows(Label(folder, 2, "jpg"), 190).Count);
             });
         }
 

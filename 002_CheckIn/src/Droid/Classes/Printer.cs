@@ -395,12 +395,13 @@ namespace CheckIn.Droid.Classes
                                                                         companyNameTextWidth = (int)nameTextPaint.MeasureText(currentPrintItem.CompanyName);
 
                                                                         // In a do-while, continue jumps to the while
-                                                                        // condition. Setting the declared flag here makes
-                                                                        // another shrinking pass run unless the size is
-                                                                        // already at 7.5 points.
+                                                                        // condition. Setting the flags here makes another
+                                                                        // pass run, shrinking by at least one step, unless
+                                                                        // the size is already at 7.5 points.
                                                                         if (nameTextHeight > logicalLabelBitmapSizedForCheckTextResizing)
                                                                         {
                                                                             twoRowsModeHasBeenDeclaredAt100 = true;
+                                                                            creatingTwoRowsfailed = true;
                                                                             twoRowsMode = false;
                                                                             continue;
                                                                         }
@@ -451,6 +452,7 @@ namespace CheckIn.Droid.Classes
                                                                         if (nameTextHeight > logicalLabelBitmapSizedForCheckTextResizing)
                                                                         {
                                                                             twoRowsModeHasBeenDeclaredAt100 = true;
+                                                                            creatingTwoRowsfailed = true;
                                                                             twoRowsMode = false;
                                                                             continue;
                                                                         }
@@ -505,6 +507,7 @@ namespace CheckIn.Droid.Classes
                                                             if (nameTextHeight > logicalLabelBitmapSizedForCheckTextResizing)
                                                             {
                                                                 twoRowsModeHasBeenDeclaredAt100 = true;
+                                                                creatingTwoRowsfailed = true;
                                                                 twoRowsMode = false;
                                                                 continue;
                                                             }

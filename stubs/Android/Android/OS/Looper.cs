@@ -59,9 +59,14 @@ namespace Android.OS
                     catch (Exception e) { error = e; }
                     finally { done.Set (); }
                 });
-                while (!done.Wait (100))
+                var waited = System.Diagnostics.Stopwatch.StartNew ();
+                while (!done.Wait (100)) {
                     if (Crash != null)
                         throw new InvalidOperationException ("The app's main thread has crashed.", Crash);
+                    // Android reports an app whose main thread stays busy this long as not responding.
+                    if (waited.Elapsed.TotalSeconds > 30)
+                        throw new TimeoutException ("The app's main thread is not responding.");
+                }
             }
             if (error != null)
                 System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (error).Throw ();
