@@ -69,7 +69,7 @@ namespace CheckIn
             }
 
             // Only descriptions of 35 or more characters are cut, and the new text comes from the
-            // first 30 characters of Message, so Message must be at least 30 long. For example, a
+            // first 30 characters of the description itself. For example, a
             // 40-character description becomes 30 characters plus "..." for 33.
             foreach (HistoryItem hi in viewModel.HistoryItems)
             {
@@ -77,7 +77,7 @@ namespace CheckIn
                 {
                     if (hi.Description.Length >= 35)
                     {
-                        hi.Description = hi.Message.Substring(0, 30) + "...";
+                        hi.Description = hi.Description.Substring(0, 30) + "...";
                     }
                 }
             }
