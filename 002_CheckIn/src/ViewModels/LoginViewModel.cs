@@ -39,8 +39,8 @@ namespace CheckIn.ViewModels
 		public ICommand SubmitCommand { get; private set; }
 
 		/// <summary>
-		/// Only HttpRequestException becomes the no-connection alert; any other exception
-		/// propagates out of this async void command handler.
+		/// Any exception from the request becomes the no-connection alert rather than
+		/// propagating out of this async void command handler.
 		/// </summary>
 		private async void Submit(object obj)
 		{
@@ -48,7 +48,7 @@ namespace CheckIn.ViewModels
 			{
 				await JsonRequestAsync();
 			}
-			catch (HttpRequestException ex)
+			catch (Exception ex)
 			{
 				_ = ex;
 				await Application.Current.MainPage.DisplayAlert("", Language.MessageNoConnectionTitle, Language.MessageNoConnectionContent);
