@@ -107,7 +107,7 @@ namespace CheckIn.ViewModels
         }
 
         /// <summary>
-        /// Only HttpRequestException is caught here. IsLoadingFirstTime is cleared whether the load
+        /// Any load failure is caught here. IsLoadingFirstTime is cleared whether the load
         /// succeeds or fails.
         /// </summary>
         public async void InitializeAsync()
@@ -118,7 +118,7 @@ namespace CheckIn.ViewModels
                 jsonResolver = await JsonRequestAsync();
                 OnMyEventsLoaded();
             }
-            catch (HttpRequestException exception)
+            catch (Exception exception)
             {
                 
                 await Application.Current.MainPage.DisplayAlert("", Language.MessageNoConnectionTitle, Language.MessageNoConnectionContent);
@@ -205,7 +205,7 @@ namespace CheckIn.ViewModels
                 jsonResolver = await JsonRequestAsync();
                 OnMyEventsLoaded();
             }
-            catch (HttpRequestException exception)
+            catch (Exception exception)
             {
                 await Application.Current.MainPage.DisplayAlert("", Language.MessageNoConnectionTitle, Language.MessageNoConnectionContent);
 
