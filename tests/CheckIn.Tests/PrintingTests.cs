@@ -173,6 +173,7 @@ namespace CheckIn.Tests
 
                 User.Tap(User.Find<Button>(b => b.Text == "Logo Top Right"));
                 User.WaitFor(() => User.Top is PrintPreviewPage && User.Top != preview && File.Exists(Label(folder, 3, "txt")), "the label with the logo top right");
+                Assert.DoesNotContain(preview, User.Get(() => User.Top.Navigation.NavigationStack));
                 // The logo, black, fills the top right corner (240 x 160) now, and the left side (180 x 180) no more.
                 Assert.True(DarkShare(Label(folder, 3, "jpg"), new SKRectI(900 - 240, 0, 900, 160)) > 0.95);
                 Assert.True(DarkShare(Label(folder, 3, "jpg"), new SKRectI(0, 55, 180, 235)) < 0.5);

@@ -157,7 +157,7 @@ namespace CheckIn.ViewModels
         {
             GlobalSettings.Logo.PositionValue = logoPosition;
             // The pop is not awaited, so printing below starts while the page is closing.
-            Task.Run(() => Application.Current.MainPage.Navigation.PopAsync());
+            MainThread.BeginInvokeOnMainThread(async () => await ((Application.Current.MainPage as MasterDetailPage)?.Detail.Navigation ?? Application.Current.MainPage.Navigation).PopAsync());
             List<PrintItem> items = new List<PrintItem>();
             float fontsize = GlobalSettings.FontSize;
             items.Add(new PrintItem(GlobalSettings.LabelFormat.Name, fontsize, new Image() { Aspect = Aspect.AspectFit, Source = "eklogo" }, name, companyName));
