@@ -18,7 +18,7 @@ namespace CheckIn.Views
         public CustomScanPagePopup(ZXingScannerView param_scanner_instance)
         {
             // This flag stays true for as long as the overlay is shown. Only OnBackgroundClicked
-            // resets it.
+            // and OnBackButtonPressed reset it.
             CheckIn.Classes.GlobalSettings.isDescriptionOverlayActive = true;
             scanner_instance = param_scanner_instance;
 
@@ -158,6 +158,14 @@ namespace CheckIn.Views
             scanner_instance.IsScanning = true;
             scanner_instance.IsAnalyzing = true;
             return true;
+        }
+
+        protected override bool OnBackButtonPressed()
+        {
+            CheckIn.Classes.GlobalSettings.isDescriptionOverlayActive = false;
+            scanner_instance.IsScanning = true;
+            scanner_instance.IsAnalyzing = true;
+            return base.OnBackButtonPressed();
         }
     }
 }
