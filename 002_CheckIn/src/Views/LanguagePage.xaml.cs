@@ -42,7 +42,8 @@ namespace CheckIn.Views
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    await Application.Current.MainPage.Navigation.PopAsync();
+                    var root = Application.Current.MainPage;
+                    await ((root as MasterDetailPage)?.Detail.Navigation ?? root.Navigation).PopAsync();
                 });
             }
             GlobalSettings.isSettingsPageActive = false;
