@@ -126,7 +126,7 @@ namespace CheckIn
 
             string strAccountText = string.Empty;
             string strAccountLinkPage = string.Empty;
-            Color strAccountTextColor = Color.Default;
+            Color accountTextColor = Color.Default;
             bool isButtonVisible = false;
             var userdata = PersistentDataStorage.GetAccountDataRecord();
             // No stored account name means the row leads to the login page in red and hides the
@@ -135,14 +135,14 @@ namespace CheckIn
             {
                 strAccountLinkPage = "LoginPage";
                 strAccountText = Language.NoAccount;
-                strAccountTextColor = Color.Red;
+                accountTextColor = Color.Red;
                 isButtonVisible = false;
             }
             else
             {
                 strAccountLinkPage = string.Empty;
                 strAccountText = userdata.Name;
-                strAccountTextColor = (Color)Application.Current.Resources["TextSecondaryColor"];
+                accountTextColor = (Color)Application.Current.Resources["TextSecondaryColor"];
                 isButtonVisible = true;
             }
 
@@ -168,7 +168,7 @@ namespace CheckIn
             List<SettingsItem> tmpItems = new List<SettingsItem>
             {
                 new SettingsItem {IsOptionTitle=true, Text = Language.SettingsHeadLineAccount, TextColor = (Color)Application.Current.Resources["TextSecondaryColor"]},
-                new SettingsItem { IsButton=true, Image = new Image {Source = "delete_icon.png"}, IsButtonVisible = isButtonVisible, Id = "AccountManager", IsOption = true, Text = strAccountText, LinkToPage= strAccountLinkPage,TextColor = strAccountTextColor}, 
+                new SettingsItem { IsButton=true, Image = new Image {Source = "delete_icon.png"}, IsButtonVisible = isButtonVisible, Id = "AccountManager", IsOption = true, Text = strAccountText, LinkToPage= strAccountLinkPage,TextColor = accountTextColor}, 
                 new SettingsItem  {IsOptionTitle=true, Text = Language.SettingsHeadLineGeneral, TextColor = (Color)Application.Current.Resources["TextSecondaryColor"]},
                 new SettingsItem { IsOption = true, Text = Language.SettingsChangeLanguageDescription, TextColor = (Color)Application.Current.Resources["TextSecondaryColor"], LinkToPage="LanguagePage" },
                 new SettingsItem { IsOption = true, Text = Language.SettingsAboutIxvoRaDescription, TextColor = (Color)Application.Current.Resources["TextSecondaryColor"], LinkToPage="AboutIxvoRa" },

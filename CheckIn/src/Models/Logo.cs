@@ -36,34 +36,34 @@ namespace CheckIn.Models
         {
             get
             {
-                string reachAnInitialValue = "undefined";
+                string positionText = "undefined";
 
                 if(positionValue == "Left")
                 {
-                    reachAnInitialValue = Language.LogoPositionLeft;
+                    positionText = Language.LogoPositionLeft;
                 }
                 else if(positionValue == "Right")
                 {
-                    reachAnInitialValue = Language.LogoPositionRight;
+                    positionText = Language.LogoPositionRight;
                 }
                 else if(positionValue == "TopLeft")
                 {
-                    reachAnInitialValue = Language.LogoPositionTopLeft;
+                    positionText = Language.LogoPositionTopLeft;
                 }
                 else if(positionValue == "TopRight")
                 {
-                    reachAnInitialValue = Language.LogoPositionTopRight;
+                    positionText = Language.LogoPositionTopRight;
                 }
                 else if(positionValue == "BottomLeft")
                 {
-                    reachAnInitialValue = Language.LogoPositionBottomLeft;
+                    positionText = Language.LogoPositionBottomLeft;
                 }
                 else if(positionValue == "BottomRight")
                 {
-                    reachAnInitialValue = Language.LogoPositionBottomRight;
+                    positionText = Language.LogoPositionBottomRight;
                 }
 
-                return reachAnInitialValue;
+                return positionText;
             }
 
             // This only sets the field, and the getter never reads it. Setting Position does not

@@ -36,13 +36,13 @@ namespace CheckIn.Services
             // Replaces the list on each call, so items added earlier are lost and the two defaults
             // are restored.
             languageItems = new List<LanguageItem>();
-            var mockItems = new List<LanguageItem>
+            var defaultItems = new List<LanguageItem>
             {
                 new LanguageItem { Id = "german", Text = "Deutsch" },
                 new LanguageItem { Id = "english", Text = "English" },
             };
 
-            foreach (var item in mockItems)
+            foreach (var item in defaultItems)
             {
                 languageItems.Add(item);
             }

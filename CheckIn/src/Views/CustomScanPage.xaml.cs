@@ -201,22 +201,22 @@ namespace CheckIn.Views
                     //-------------------------------------------------------------------------
                     // IxvoRa Link
                     //-------------------------------------------------------------------------
-                    string causeResult = ConvertLibrary.RemoveEscapeSequencesForWebsite(result.Text);
+                    string linkText = ConvertLibrary.RemoveEscapeSequencesForWebsite(result.Text);
                     //-------------------------------------------------------------------------
                     // wenn es eine gültige URI ist
                     //-------------------------------------------------------------------------
-                    if (Uri.IsWellFormedUriString(causeResult, UriKind.Absolute))
+                    if (Uri.IsWellFormedUriString(linkText, UriKind.Absolute))
                     {
                         // The escaped form is what gets stored in the history and opened in the
                         // web view.
-                        causeResult = Uri.EscapeUriString(causeResult);
+                        linkText = Uri.EscapeUriString(linkText);
                         if (GlobalSettings.isHistoryAllowed)
                         {
                             HistoryItem item = new HistoryItem()
                             {
                                 Id = Guid.NewGuid().ToString(),
-                                Message = causeResult,
-                                Description = causeResult,
+                                Message = linkText,
+                                Description = linkText,
                                 Type = "IxvoRa Link",
                                 ForeColor = Color.Green
                             };
@@ -224,7 +224,7 @@ namespace CheckIn.Views
                             // history is disabled.
                             MessagingCenter.Send<CustomScanPage, HistoryItem>(this, "AddItem", item);
                         }
-                        await Navigation.PushAsync(new WebViewPage(causeResult, false));
+                        await Navigation.PushAsync(new WebViewPage(linkText, false));
                     }
                     //-------------------------------------------------------------------------
                     // nur falsche Daten

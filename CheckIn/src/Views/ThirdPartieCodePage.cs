@@ -18,35 +18,35 @@ namespace CheckIn.Views
 
             // The resource name is the default namespace plus folder path with dots; renaming the
             // project or moving the file changes it and the lookup below returns null.
-            string assemblyName = "CheckIn.Droid.Resources.";
+            string resourcePrefix = "CheckIn.Droid.Resources.";
             string embeddedPath = "Embedded.";
-            string modelResource2 = $"{assemblyName}{embeddedPath}thirdpartylicenses.txt";
+            string resourceName = $"{resourcePrefix}{embeddedPath}thirdpartylicenses.txt";
 
-            var _assembly2 = typeof(ThirdPartieCodePage).GetTypeInfo().Assembly;
+            var assembly = typeof(ThirdPartieCodePage).GetTypeInfo().Assembly;
 
             // A null stream here makes the StreamReader constructor throw, so a missing resource
             // fails page construction.
-            Stream stream2 = _assembly2.GetManifestResourceStream(modelResource2);
+            Stream stream = assembly.GetManifestResourceStream(resourceName);
 
-            string modelResourceString2 = "";
+            string licenseText = "";
 
-            using (var reader2 = new StreamReader(stream2))
+            using (var reader = new StreamReader(stream))
             {
-                modelResourceString2 = reader2.ReadToEnd();
+                licenseText = reader.ReadToEnd();
             }
 
-            var htmlText = new Label() { Text = modelResourceString2, FontSize = 8 };
-            htmlText.HorizontalOptions = LayoutOptions.Center;
+            var textLabel = new Label() { Text = licenseText, FontSize = 8 };
+            textLabel.HorizontalOptions = LayoutOptions.Center;
             // Casting from Resources throws if the key is absent or not a Color, so the
             // application dictionary must define it before this page is built.
-            htmlText.TextColor = (Color)Application.Current.Resources["TextSecondaryColor"];
+            textLabel.TextColor = (Color)Application.Current.Resources["TextSecondaryColor"];
 
             var pageLayout = new Xamarin.Forms.StackLayout();
 
             pageLayout.VerticalOptions = LayoutOptions.FillAndExpand;
             pageLayout.Padding = 6;
             pageLayout.BackgroundColor = (Color)Application.Current.Resources["BackgroundColor"];
-            pageLayout.Children.Add(htmlText);
+            pageLayout.Children.Add(textLabel);
 
             ScrollView contentview = new ScrollView();
             contentview.VerticalOptions = LayoutOptions.FillAndExpand;

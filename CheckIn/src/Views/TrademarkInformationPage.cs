@@ -19,35 +19,35 @@ namespace CheckIn.Views
 
             // Same naming rule as the licence page: namespace, folder path and file name joined by
             // dots, or GetManifestResourceStream returns null.
-            string assemblyName = "CheckIn.Droid.Resources.";
+            string resourcePrefix = "CheckIn.Droid.Resources.";
             string embeddedPath = "Embedded.";
-            string modelResource2 = $"{assemblyName}{embeddedPath}trademarkinformation.txt";
+            string resourceName = $"{resourcePrefix}{embeddedPath}trademarkinformation.txt";
 
-            var _assembly2 = typeof(TrademarkInformationPage).GetTypeInfo().Assembly;
+            var assembly = typeof(TrademarkInformationPage).GetTypeInfo().Assembly;
 
             // If the resource is missing, the null stream makes the StreamReader constructor throw
             // and the page never builds.
-            Stream stream2 = _assembly2.GetManifestResourceStream(modelResource2);
+            Stream stream = assembly.GetManifestResourceStream(resourceName);
 
-            string modelResourceString2 = "";
+            string trademarkText = "";
 
-            using (var reader2 = new StreamReader(stream2))
+            using (var reader = new StreamReader(stream))
             {
-                modelResourceString2 = reader2.ReadToEnd();
+                trademarkText = reader.ReadToEnd();
             }
 
-            var htmlText = new Label() { Text = modelResourceString2, FontSize = 8 };
-            htmlText.HorizontalOptions = LayoutOptions.Center;
+            var textLabel = new Label() { Text = trademarkText, FontSize = 8 };
+            textLabel.HorizontalOptions = LayoutOptions.Center;
             // The resource keys must exist and hold Colors, otherwise the cast throws during
             // construction.
-            htmlText.TextColor = (Color)Application.Current.Resources["TextSecondaryColor"];
+            textLabel.TextColor = (Color)Application.Current.Resources["TextSecondaryColor"];
 
             var pageLayout = new Xamarin.Forms.StackLayout();
 
             pageLayout.VerticalOptions = LayoutOptions.FillAndExpand;
             pageLayout.Padding = 6;
             pageLayout.BackgroundColor = (Color)Application.Current.Resources["BackgroundColor"];
-            pageLayout.Children.Add(htmlText);
+            pageLayout.Children.Add(textLabel);
 
             ScrollView contentview = new ScrollView();
             contentview.VerticalOptions = LayoutOptions.FillAndExpand;

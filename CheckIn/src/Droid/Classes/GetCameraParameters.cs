@@ -47,10 +47,10 @@ namespace CheckIn.Droid.Classes
                             double MPDouble = 0d;
                             foreach (var size in sizes)
                             {
-                                double ProcessPixel = (double)size.Height * size.Width;
-                                string Data = String.Format("[{0}] {1:n0} x {2:n0} = {3:n0}", new Object[] { i_inner, size.Height, size.Width, ProcessPixel });
+                                double pixelCount = (double)size.Height * size.Width;
+                                string Data = String.Format("[{0}] {1:n0} x {2:n0} = {3:n0}", new Object[] { i_inner, size.Height, size.Width, pixelCount });
                                 i_inner++;
-                                MPDouble = (ProcessPixel) / 1000 / 1000; //Transfare to MP
+                                MPDouble = (pixelCount) / 1000 / 1000; //Transfare to MP
                                 // Returns inside the loop, so only the first listed size counts.
                                 return MPDouble;
                             }

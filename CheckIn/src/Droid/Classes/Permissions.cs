@@ -65,13 +65,13 @@ namespace CheckIn.Droid.Classes
         async Task SetCameraPermissionAsync()
         {
             permissionCameraWasAsked = true;
-            Activity test = Xamarin.Forms.Forms.Context as Activity;
+            Activity activity = Xamarin.Forms.Forms.Context as Activity;
 
             await Task.Run(() =>
             {
                 // Both permission requests use the same request code, so a result handler must
                 // check the permission names to tell them apart.
-                AndroidX.Core.App.ActivityCompat.RequestPermissions(test, new string[] {
+                AndroidX.Core.App.ActivityCompat.RequestPermissions(activity, new string[] {
                     Manifest.Permission.Camera
                 }, 101);
             });
@@ -123,11 +123,11 @@ namespace CheckIn.Droid.Classes
         async Task SetWriteExternalStoragePermissionAsync()
         {
             permissionWriteExternalStorageWasAsked = true;
-            Activity test = Xamarin.Forms.Forms.Context as Activity;
+            Activity activity = Xamarin.Forms.Forms.Context as Activity;
 
             await Task.Run(() =>
             {
-                AndroidX.Core.App.ActivityCompat.RequestPermissions(test, new string[] {
+                AndroidX.Core.App.ActivityCompat.RequestPermissions(activity, new string[] {
                     Manifest.Permission.WriteExternalStorage
                 }, 101);
             });

@@ -933,13 +933,13 @@ namespace CheckIn.Droid.Classes
             // measured with the company paint.
             companyNameTextWidth = (int)nameTextPaint.MeasureText(currentPrintItem.CompanyName);
 
-            bool haveToEndLargeLabelSearch = false;
+            bool nameTooTallForLabel = false;
 
             // creatingTwoRowsfailed forces at least one step even when the width already fits.
-            while ((textWidth > printableContentWidth || (allowPrintingCompanyName && companyNameTextWidth > printableContentWidth)) || creatingTwoRowsfailed || haveToEndLargeLabelSearch)
+            while ((textWidth > printableContentWidth || (allowPrintingCompanyName && companyNameTextWidth > printableContentWidth)) || creatingTwoRowsfailed || nameTooTallForLabel)
             {
                 creatingTwoRowsfailed = false;
-                haveToEndLargeLabelSearch = false;
+                nameTooTallForLabel = false;
                 // A size above 99 is not stepped down.
                 if(printedFontsize <= 99)
                 {
@@ -1019,7 +1019,7 @@ namespace CheckIn.Droid.Classes
                     // matters mostly for them.
                     if (nameTextHeight > logicalLabelBitmapSizedForCheckTextResizing)
                     {
-                        haveToEndLargeLabelSearch = true;
+                        nameTooTallForLabel = true;
                     }
                 }
             }
