@@ -64,8 +64,7 @@ namespace CheckIn
             // the list is displayed.
             if (viewModel.HistoryItems.Count > 0)
             {
-                var tmpHistoryItem = viewModel.HistoryItems[0];
-                MessagingCenter.Send(this, "RefreshData", tmpHistoryItem);
+                MessagingCenter.Send(this, "RefreshData", viewModel.HistoryItems[0]);
             }
 
             // Only descriptions of 35 or more characters are cut, and the new text comes from the

@@ -322,7 +322,6 @@ namespace CheckIn
                                 // values.
                                 float fontsize = 36;
                                 string name = "Test";
-                                Image img2 = new Image { Aspect = Aspect.AspectFit, Source = "eklogo" };
 
                                 // The sample text gets longer as the font gets smaller, and it
                                 // gets one more word when the logo is above or below instead of

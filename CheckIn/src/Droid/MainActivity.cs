@@ -210,8 +210,6 @@ namespace CheckIn.Droid
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            var topActivity = GetType().Name;
-
             // While the master gesture is enabled and no custom scan page is active, the toolbar
             // button opens the master menu instead of going back. The cast assumes MainPage is a
             // MasterDetailPage; any other kind of page throws here.

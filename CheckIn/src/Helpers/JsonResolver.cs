@@ -86,9 +86,6 @@ namespace CheckIn.Helpers
                     foreach (Dictionary<string, object> dict in (List<object>)data["events"])
                     {
 
-                        var dummy_1 = dict.ContainsKey("hash");
-                        var dummy_2 = dict.ContainsKey("status");
-
                         myEvents.Add(new Models.MyEventItem(dict));
                     }
 

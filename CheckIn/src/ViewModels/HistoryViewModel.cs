@@ -33,18 +33,16 @@ namespace CheckIn.ViewModels
 
             MessagingCenter.Subscribe<CustomScanPage, HistoryItem>(this, "AddItem", async (obj, item) =>
             {
-                var _item = item;
                 // The visible list is updated before the store write completes, so a failed write
                 // leaves the list showing an entry that was not saved.
-                HistoryItems.Add(_item);
-                await DataStore.AddItemAsync(_item, true);
+                HistoryItems.Add(item);
+                await DataStore.AddItemAsync(item, true);
             });
 
             MessagingCenter.Subscribe<HistoryPage, HistoryItem>(this, "DeleteItem", async (obj, item) =>
             {
-                var _item = item;
-                HistoryItems.Remove(_item);
-                await DataStore.DeleteItemAsync(_item);
+                HistoryItems.Remove(item);
+                await DataStore.DeleteItemAsync(item);
             });
 
             MessagingCenter.Subscribe<HistoryPage, HistoryItem>(this, "DeleteAll", async (obj, item) =>

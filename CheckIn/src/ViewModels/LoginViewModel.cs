@@ -48,9 +48,8 @@ namespace CheckIn.ViewModels
 			{
 				await JsonRequestAsync();
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				_ = ex;
 				await Application.Current.MainPage.DisplayAlert("", Language.MessageNoConnectionTitle, Language.MessageNoConnectionContent);
 				return;
 			}

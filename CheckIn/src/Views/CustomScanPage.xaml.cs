@@ -127,7 +127,7 @@ namespace CheckIn.Views
             };
 
             // Scan results reach ScanDone only through this SingleScan wrapper.
-            zxing.OnScanResult += (new SingleScan((Action<Result>)ScanDone)).Click;
+            zxing.OnScanResult += new SingleScan(ScanDone).Click;
 
             // On iOS the grid is filled once here. On Android it is filled in OnAppearing and
             // emptied in OnDisappearing, so adding the children here as well would duplicate them.

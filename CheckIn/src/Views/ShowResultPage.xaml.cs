@@ -21,7 +21,7 @@ namespace CheckIn.Views
         {
             InitializeComponent();
             Title = Services.Language.ShowResultPageTitle;
-            ((MenuItem)ShareButton).Text = Services.Language.ShowResultPageShareButton;
+            ShareButton.Text = Services.Language.ShowResultPageShareButton;
             QRCodeResult.Text = result;
         }
 

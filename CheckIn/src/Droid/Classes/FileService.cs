@@ -33,8 +33,7 @@ namespace CheckIn.Droid.Classes
                 {
                     data.Read(bArray, 0, (int)data.Length);
                 }
-                int length = bArray.Length;
-                fs.Write(bArray, 0, length);
+                fs.Write(bArray, 0, bArray.Length);
             }
         }
     }

@@ -43,16 +43,11 @@ namespace CheckIn.Droid.Classes
                                     (int)Android.Graphics.ImageFormatType.Jpeg
                                 );
 
-                            int i_inner = 0;
-                            double MPDouble = 0d;
                             foreach (var size in sizes)
                             {
                                 double pixelCount = (double)size.Height * size.Width;
-                                string Data = String.Format("[{0}] {1:n0} x {2:n0} = {3:n0}", new Object[] { i_inner, size.Height, size.Width, pixelCount });
-                                i_inner++;
-                                MPDouble = (pixelCount) / 1000 / 1000; //Transfare to MP
                                 // Returns inside the loop, so only the first listed size counts.
-                                return MPDouble;
+                                return pixelCount / 1000 / 1000; //Transfare to MP
                             }
                             return 0d;
                         }
@@ -61,9 +56,8 @@ namespace CheckIn.Droid.Classes
                 // -0d compares equal to 0d, so callers see the same result as 0.
                 return -0d;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string x = String.Format("Exception in GetCameraParameters.GetCameraMP: {0} ", ex.ToString());
                 return 0d;
             }
         }

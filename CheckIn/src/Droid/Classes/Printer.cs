@@ -89,7 +89,6 @@ namespace CheckIn.Droid.Classes
                 return;
             }
 
-            var assembly = typeof(Printer).GetTypeInfo().Assembly;
             logoWidth = 0;
             logoHeight = 0;
 
@@ -130,19 +129,19 @@ namespace CheckIn.Droid.Classes
                         // names, and the two lists must stay in step.
                         if (IsForcingLandscapeNeededForThisLabelFormat())
                         {
-                            LabelWidth = (float)GlobalSettings.LabelFormat.Height;
-                            LabelHeight = (float)GlobalSettings.LabelFormat.Width;
+                            LabelWidth = GlobalSettings.LabelFormat.Height;
+                            LabelHeight = GlobalSettings.LabelFormat.Width;
                         }
                         else
                         {
-                            LabelHeight = (float)GlobalSettings.LabelFormat.Height;
-                            LabelWidth = (float)GlobalSettings.LabelFormat.Width;
+                            LabelHeight = GlobalSettings.LabelFormat.Height;
+                            LabelWidth = GlobalSettings.LabelFormat.Width;
                         }
 
                         // Dividing by 5 and casting to int truncates toward zero. A height of 29
                         // gives 5 (29 / 5 = 5.8), and 62 gives 12. Every point size below is
                         // multiplied by this to get pixels.
-                        scaleFactor = (int)(GlobalSettings.LabelFormat.Height / (float)5);
+                        scaleFactor = (int)(GlobalSettings.LabelFormat.Height / 5);
                         // Lets this background thread wait until the main-thread callback has
                         // written the JPEG. The callback signals it once at the end.
                         EventWaitHandle wh = new AutoResetEvent(false);
@@ -213,8 +212,8 @@ namespace CheckIn.Droid.Classes
                                             // The logo is first made a square whose side is 20% of
                                             // the bitmap width. With a width of 900 it is 180 x
                                             // 180.
-                                            logoWidth = (int)((float)labelBitmap.Width * 0.2f);
-                                            logoHeight = (int)((float)labelBitmap.Width * 0.2f);
+                                            logoWidth = (int)(labelBitmap.Width * 0.2f);
+                                            logoHeight = (int)(labelBitmap.Width * 0.2f);
 
                                             switch (GlobalSettings.Logo.PositionValue)
                                             {
@@ -875,8 +874,7 @@ namespace CheckIn.Droid.Classes
                 text2 = content.Substring(between + 1, content.Length - between - 1);
             }
 
-            string[] outputs = { text, text2 };
-            return outputs;
+            return new[] { text, text2 };
         }
 
         /// <summary>
@@ -1112,7 +1110,7 @@ namespace CheckIn.Droid.Classes
                     tdrawstr = item.TrimEnd();
                 }
 
-                canvas.DrawText(tdrawstr, (float)((area.Right / 2) + (area.Left / 2)), (float)((int)y), paint);
+                canvas.DrawText(tdrawstr, (area.Right / 2) + (area.Left / 2), (int)y, paint);
                 // Rows are stacked by the whole-pixel font spacing, and y is also cut to whole
                 // pixels when drawing.
                 y += (int)paint.FontSpacing;
@@ -1130,7 +1128,7 @@ namespace CheckIn.Droid.Classes
                 // The company row takes the same horizontal anchor as the name, so it lines up
                 // under it.
                 companyNameTextPaint.TextAlign = paint.TextAlign;
-                canvas.DrawText(currentPrintItem.CompanyName, (float)((area.Right / 2) + (area.Left / 2)), (float)((int)y), companyNameTextPaint);
+                canvas.DrawText(currentPrintItem.CompanyName, (area.Right / 2) + (area.Left / 2), (int)y, companyNameTextPaint);
             }
         }
 
@@ -1196,13 +1194,13 @@ namespace CheckIn.Droid.Classes
 
                     if (IsForcingLandscapeNeededForThisLabelFormat())
                     {
-                        LabelWidth = (float)GlobalSettings.LabelFormat.Height;
-                        LabelHeight = (float)GlobalSettings.LabelFormat.Width;
+                        LabelWidth = GlobalSettings.LabelFormat.Height;
+                        LabelHeight = GlobalSettings.LabelFormat.Width;
                     }
                     else
                     {
-                        LabelHeight = (float)GlobalSettings.LabelFormat.Height;
-                        LabelWidth = (float)GlobalSettings.LabelFormat.Width;
+                        LabelHeight = GlobalSettings.LabelFormat.Height;
+                        LabelWidth = GlobalSettings.LabelFormat.Width;
                     }
 
                     StartPrint(printer);

@@ -51,7 +51,7 @@ namespace CheckIn.Droid.Renderer
             {
                 // Every navigation now passes through WebClient below, which turns print commands
                 // into badge prints.
-                Control.SetWebViewClient((WebViewClient)new WebClient(this));
+                Control.SetWebViewClient(new WebClient(this));
             }
             if (e.NewElement != null)
             {
