@@ -178,7 +178,7 @@ namespace CheckIn.ViewModels
                 var data_string = response.Content.ReadAsStringAsync().Result;
 
                 JsonResolver retVal = new JsonResolver();
-                if ((int)response.StatusCode == 200)
+                if (response.StatusCode == System.Net.HttpStatusCode.OK)
                 {
                     // A 200 body must be a top-level JSON object. The cast to a dictionary fails
                     // for a list.

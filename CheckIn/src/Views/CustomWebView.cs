@@ -110,7 +110,7 @@ namespace CheckIn.Views
         {
             if (LoadingFinished != null)
             {
-                ErrorKind = 0;
+                ErrorKind = CustomWebViewErrorKind.None;
                 LoadingFinished(this, null);
             }
         }
@@ -119,7 +119,7 @@ namespace CheckIn.Views
         {
             if (LoadingStart != null)
             {
-                ErrorKind = 0;
+                ErrorKind = CustomWebViewErrorKind.None;
                 LoadingStart(this, null);
             }
         }
