@@ -45,9 +45,9 @@ namespace CheckIn.ViewModels
 
             LoadItemsCommand = new Command(async () => await ExecuteLoadItemsCommand());
 
-            // Starts loading on a worker thread, so the first collection changes are not raised on
-            // the UI thread.
-            Task.Run(async () => await ExecuteLoadItemsCommand());
+            // Starts loading on the UI thread, as a refresh does, so the bound list and IsBusy
+            // change only there; the printer search itself runs on a worker thread.
+            Device.BeginInvokeOnMainThread(async () => await ExecuteLoadItemsCommand());
         }
 
         async Task ExecuteLoadItemsCommand()
@@ -70,7 +70,7 @@ namespace CheckIn.ViewModels
 
                 // Throws if no IFindPrinter is registered; the catch below turns that into an
                 // alert.
-                var _printers = DependencyService.Get<IFindPrinter>().GetPrinters(_printerType);
+                var _printers = await Task.Run(() => DependencyService.Get<IFindPrinter>().GetPrinters(_printerType));
 
                 foreach (var printer in _printers)
                 {
